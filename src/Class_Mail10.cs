@@ -2,7 +2,7 @@ using System;
 using System.Net.Mail;
 
 using System.Security;
-using System.Windows;
+using System.Windows.Forms;
 
 namespace lanlafen
 {

@@ -7,6 +7,8 @@ namespace lanlafen
     public static class CustomMessageBox
     {
         public enum MsgColor { Nothing, green, yellow, red }
+        /// <summary>Icon of a message; its value is the light shown (0 none, 1 green, 2 yellow, 3 red).</summary>
+        public enum eIcon { None = 0, Info = 1, Warning = 2, Error = 3 }
 
         static string text;
         static string title;
@@ -27,6 +29,44 @@ namespace lanlafen
             form = new Form_MessageBox(lights); 
             form.ShowDialog();
             return result;
+        }
+
+        public static DialogResult Show(string mText, string mTitle)
+        {
+            return Show(mText, mTitle, MessageBoxButtons.OK);
+        }
+
+        public static DialogResult Show(string mText, string mTitle, MessageBoxButtons mButtons, eIcon icon)
+        {
+            return Show(mText, mTitle, mButtons, (int)icon);
+        }
+
+        public static DialogResult Show(string mText, string mTitle, MessageBoxButtons mButtons, CustomMessageBoxIcon icon)
+        {
+            return Show(mText, mTitle, mButtons, (int)icon);
+        }
+
+        /// <summary>
+        /// A Windows message box icon shows as a light: information and question green, warning
+        /// yellow, error red, none no light.
+        /// </summary>
+        public static DialogResult Show(string mText, string mTitle, MessageBoxButtons mButtons, MessageBoxIcon icon)
+        {
+            int lights = 0;
+            switch (icon)
+            {
+                case MessageBoxIcon.Information:
+                case MessageBoxIcon.Question:
+                    lights = 1;
+                    break;
+                case MessageBoxIcon.Warning:
+                    lights = 2;
+                    break;
+                case MessageBoxIcon.Error:
+                    lights = 3;
+                    break;
+            }
+            return Show(mText, mTitle, mButtons, lights);
         }
 
         public static void GetMessage(Control mTextControl, Control mTitleControl, Control btYes, Control btNo)
@@ -63,4 +103,7 @@ namespace lanlafen
             form.Close();
         }
     }
+
+    /// <summary>Icon of a message; its value is the light shown.</summary>
+    public enum CustomMessageBoxIcon { None = 0, Information = 1, Warning = 2, Error = 3 }
 }

@@ -857,7 +857,7 @@ namespace lanlafen
 				// Errors are swallowed, including a non-numeric Idx when no article is loaded.
 				Form_Details form_Details = new lanlafen.Form_Details(long.Parse(lbl_idx.Text), tbx_ArtNr.Text, false);
 				form_Details.Start_DetailsShowData();
-				if (Form1.OpenMode == lanlafen._OpenMode.SQL)
+				if (Form1.OpenMode == (int)OpenModeValue.SQL)
 				{
 					new Class_SQL100().SQLReadEverything();
 				}

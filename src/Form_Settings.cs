@@ -447,7 +447,7 @@ namespace lanlafen
             CBx_FreierLagerort.Checked = Form1.gbFreeLocationAllowed;
 
             //Autosave
-            GroupPanel_AutoSave.Enabled = Form1.gb_PELLERIXAutoSave.xEnable;
+            GroupPanel_AutoSave.Enabled = Form1.GB_PELLERIXAutoSave.xEnable;
             GroupPanel_AutoSave.BackColor = GroupPanel_AutoSave.Enabled ? Color.Green : Color.Red;
             CheckBox_Autosave.Checked = Form1.GBFlagAutoSaveActive;
             CB_AutoBackup.Checked = Form1.GBFlagAutoBackupActive;
