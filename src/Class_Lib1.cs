@@ -549,9 +549,7 @@ namespace lanlafen
             progressBarItem1.Step = 1;
             progressBarItem1.Maximum = dgv.Rows.Count;
             dgv.Visible = false;
-            // The loop stops before the last row, which is meant to skip the new-row placeholder;
-            // the progress bar therefore ends one step short of its maximum.
-            for (int i = 0; i < dgv.Rows.Count - 1; i++)
+            for (int i = 0; i < dgv.Rows.Count; i++)
             {
                 DataGridViewRow mydgvr1 = dgv.Rows[i];
                 showMiniPics(mydgvr1, flagPics, flagQRs);
@@ -613,8 +611,14 @@ namespace lanlafen
             }
         }
 
+        /// <summary>
+        /// Marks a row whose stock is at or below its minimum stock in the stock-check colour.
+        /// </summary>
         public void MarkerBestand(DataGridViewRow mydgvr1)
         {
+            bool low = mydgvr1.DataBoundItem is DataRowView drv && drv["MinStockQty"] is decimal min
+                && drv["StockQty"] is decimal stock && stock <= min;
+            mydgvr1.DefaultCellStyle.BackColor = low ? Form1._ColorMarkerBestandsCheck : Color.Empty;
         }
 
         /// <summary>

@@ -14,8 +14,12 @@ namespace lanlafen
     /// </summary>
     internal class Class_WorkWithConfigFiles
     {
+        /// <summary>
+        /// Makes the main grid the one the other windows read column headers and layout from.
+        /// </summary>
         public void MakeDGVPublic(DataGridView myDGV)
         {
+            Form1._VirtualDGVTable1 = myDGV;
         }
 
         /// <summary>

@@ -334,7 +334,7 @@ namespace lanlafen
             this.BT_History.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
             this.BT_History.Symbol = "\uF02D";
             this.BT_History.TabIndex = 4;
-            this.BT_History.Text = "t_Buchungshistorie";
+            this.BT_History.Text = "t_BuchungsHistory";
             this.BT_History.Click += new System.EventHandler(this.BT_History_Click);
             this.ribbonControl1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.ribbonControl1.Controls.Add(this.ribbonPanel5);
@@ -539,7 +539,7 @@ namespace lanlafen
             this.btiPartlist.Symbol = "\uF16C";
             this.btiPartlist.SymbolColor = System.Drawing.Color.Green;
             this.btiPartlist.SymbolSize = 20F;
-            this.btiPartlist.Text = "t_StueckListe";
+            this.btiPartlist.Text = "t_Stueckliste";
             // lbiPartlistInfo0
             this.lbiPartlistInfo0.BackColor = System.Drawing.Color.FromArgb(221, 231, 238);
             this.lbiPartlistInfo0.BorderType = DevComponents.DotNetBar.eBorderType.SingleLine;

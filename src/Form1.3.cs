@@ -27,7 +27,7 @@ namespace lanlafen
             this.BT_ShowTable.ImagePosition = eImagePosition.Top;
             this.BT_ShowTable.Name = "BT_ShowTable";
             this.BT_ShowTable.Symbol = "\uF00E";
-            this.BT_ShowTable.Text = "t_ArtikelDruckenPreview";
+            this.BT_ShowTable.Text = "t_DruckVorschau";
             this.BT_ShowTable.Click += new System.EventHandler(this.BT_ShowTable_Click);
             // 
             // BT_PrintTable
@@ -36,7 +36,7 @@ namespace lanlafen
             this.BT_PrintTable.Name = "BT_PrintTable";
             this.BT_PrintTable.Symbol = "58709";
             this.BT_PrintTable.SymbolSet = eSymbolSet.Material;
-            this.BT_PrintTable.Text = "t_ArtikelDrucken";
+            this.BT_PrintTable.Text = "t_Drucken";
             this.BT_PrintTable.Click += new System.EventHandler(this.BT_PrintTable_Click);
             // 
             // BT_PrintBc
@@ -556,7 +556,7 @@ namespace lanlafen
             this.bti_History.Symbol = "\uF02D";
             this.bti_History.SymbolColor = System.Drawing.Color.Goldenrod;
             this.bti_History.TabIndex = 381;
-            this.bti_History.Text = "t_Buchungshistorie";
+            this.bti_History.Text = "t_BuchungsHistory";
             this.bti_History.Click += new System.EventHandler(this.BT_History_Click);
             // 
             // panel_Buchen
@@ -632,7 +632,7 @@ namespace lanlafen
             this.bti_externedaten.Symbol = "58922";
             this.bti_externedaten.SymbolSet = eSymbolSet.Material;
             this.bti_externedaten.TabIndex = 378;
-            this.bti_externedaten.Text = "t_Externe_Daten";
+            this.bti_externedaten.Text = "t_ExterneDaten";
             this.bti_externedaten.Click += new System.EventHandler(this.ButtonExterneDaten_Click);
             // 
             // bti_umlagerung
@@ -675,7 +675,7 @@ namespace lanlafen
             this.ButtonItem_Schnellbuchen.Style = eDotNetBarStyle.StyleManagerControlled;
             this.ButtonItem_Schnellbuchen.Symbol = "\uF044";
             this.ButtonItem_Schnellbuchen.TabIndex = 377;
-            this.ButtonItem_Schnellbuchen.Text = "t_BatchBuchen";
+            this.ButtonItem_Schnellbuchen.Text = "t_Schnellbuchen";
             this.ButtonItem_Schnellbuchen.Click += new System.EventHandler(this.Button_Schnellbuchen_Click);
             // 
             // BTItem_Bestellung
@@ -826,7 +826,7 @@ namespace lanlafen
             this.ButtonItem_BuchungsVorlagen.Name = "ButtonItem_BuchungsVorlagen";
             this.ButtonItem_BuchungsVorlagen.Symbol = "\uF005";
             this.ButtonItem_BuchungsVorlagen.SymbolColor = System.Drawing.Color.DarkGoldenrod;
-            this.ButtonItem_BuchungsVorlagen.Text = "t_BuchungsVorlagen";
+            this.ButtonItem_BuchungsVorlagen.Text = "t_t_BuchungsVorlagen";
             this.ButtonItem_BuchungsVorlagen.Click += new System.EventHandler(this.ButtonItem_BuchungsVorlagen_Click);
             // 
             // ribbonBar_Listen

@@ -600,7 +600,7 @@ namespace lanlafen
 			this.ButtonNeuerArtikel.SymbolSet = DevComponents.DotNetBar.eSymbolSet.Material;
 			this.ButtonNeuerArtikel.SymbolSize = 12F;
 			this.ButtonNeuerArtikel.TabIndex = 11;
-			this.ButtonNeuerArtikel.Text = "t_Datensatzanlegen";
+			this.ButtonNeuerArtikel.Text = "t_DatensatzAnlegen";
 			this.ButtonNeuerArtikel.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Left;
 			this.ButtonNeuerArtikel.Click += new System.EventHandler(this.ButtonNeuerArtikel_Click);
 
@@ -656,7 +656,7 @@ namespace lanlafen
 			this.ButtonExterneDaten.SymbolSet = DevComponents.DotNetBar.eSymbolSet.Material;
 			this.ButtonExterneDaten.SymbolSize = 12F;
 			this.ButtonExterneDaten.TabIndex = 7;
-			this.ButtonExterneDaten.Text = "t_Externe_Daten";
+			this.ButtonExterneDaten.Text = "t_ExterneDaten";
 			this.ButtonExterneDaten.TextAlignment = DevComponents.DotNetBar.eButtonTextAlignment.Left;
 			this.ButtonExterneDaten.Click += new System.EventHandler(this.ButtonExterneDaten_Click);
 

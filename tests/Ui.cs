@@ -28,8 +28,12 @@ namespace lanlafen.Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
-            thread.Join();
+            if (!thread.Join(TimeSpan.FromMinutes(2)))
+            {
+                throw new TimeoutException("The test still waits for a window after two minutes.");
+            }
             if (error != null)
             {
                 ExceptionDispatchInfo.Capture(error).Throw();

@@ -185,7 +185,7 @@ namespace DevComponents.DotNetBar.Controls
     /// <summary>A horizontal (or, when taller than wide, vertical) line in ForeColor.</summary>
     public class Line : Control
     {
-        public Line() { SetStyle(ControlStyles.ResizeRedraw, true); SetStyle(ControlStyles.Selectable, false); }
+        public Line() { SetStyle(ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true); SetStyle(ControlStyles.Selectable, false); }
 
         protected override void OnPaint(PaintEventArgs e)
         {
