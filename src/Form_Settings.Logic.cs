@@ -70,10 +70,6 @@ namespace lanlafen
         {
         }
 
-        private void ButtonX4_Click(object sender, EventArgs e)
-        {
-        }
-
         private void ButtonX5_Click(object sender, EventArgs e)
         {
         }
@@ -119,10 +115,6 @@ namespace lanlafen
         }
 
         private void btn_Status1Default_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void btn_fbSetup_Click(object sender, EventArgs e)
         {
         }
 
