@@ -527,11 +527,12 @@ namespace lanlafen
                                 break;
                             case "DecimalCurrency":
                                 Form1.Decimal_Currency = strValue.Trim(' ');
-                                // These lookups need grid columns named PR1, PR2 and SumPR1. A
-                                // missing one throws to the outer catch and ends the load.
+                                // These lookups need grid columns named PR1, PR2, SumPR1 and
+                                // SumPR2. A missing one throws to the outer catch and ends the load.
                                 myDGVDaten.Columns["PR1"].DefaultCellStyle.Format = strValue.Trim(' ');
                                 myDGVDaten.Columns["PR2"].DefaultCellStyle.Format = strValue.Trim(' ');
                                 myDGVDaten.Columns["SumPR1"].DefaultCellStyle.Format = strValue.Trim(' ');
+                                myDGVDaten.Columns["SumPR2"].DefaultCellStyle.Format = strValue.Trim(' ');
                                 break;
                             case "DecimalQty":
                                 Form1._Decimal_Qty = strValue.Trim(' ');
