@@ -300,7 +300,7 @@ namespace lanlafen
             string myStringsql;
 
             myStringsql =
-                @"INSERT INTO " + Form1.SQLTable_Data + @" (Idx, ArtNr, ArtText, MaterialGroup, StockQty, MinStockQty, PR1, SumPR1, PR2, SumPR2, StorageLocation, ScaleUnit, Supplier, Note, TextF1, TextF2, TextF3, TextF4, TextF5, TextF6, DT1, DT2, DT3, NUM1, NUM2, NUM3, CheckF1, CheckF2, CheckF3, ListF1, ListF2, ListF3, Picture1, Partlist, HomeDir, Marker1, Color1, LockState, ItemCreateDate, ItemCreateUser, Apr_DT, Apr_US, Apr_T1, Dsp_DT, Dsp_US, Dsp_T1, Inv_DT, Inv_US, Inv_T1, Ord_DT, Ord_US, Ord_T1, TagId1, Status1) VALUES (@Idx, @ArtNr,  @ArtText,  @MaterialGroup,  @StockQty,  @MinStockQty,  @PR1, @SumPR1, @PR2, @SumPR2, @StorageLocation, @ScaleUnit, @Supplier, @Note, @TextF1, @TextF2, @TextF3, @TextF4, @TextF5, @TextF6, @DT1, @DT2, @DT3, @NUM1, @NUM2, @NUM3, @CheckF1, @CheckF2, @CheckF3, @ListF1, @ListF2, @ListF3, @Picture1, @Partlist, @HomeDir, @Marker1, @Color1, @LockState, @ItemCreateDate, @ItemCreateUser, @Apr_DT, @Apr_US, @Apr_T1, @Dsp_DT, @Dsp_US, @Dsp_T1, @Inv_DT, @Inv_US, @Inv_T1, @Ord_DT, @Ord_US, @Ord_T1, @TagId1, @Status1)";
+                @"INSERT INTO " + Form1.SQLTable_Data + @" (Idx, ArtNr, ArtText, MaterialGroup, StockQty, MinStockQty, PR1, SumPR1, PR2, SumPR2, StorageLocation, ScaleUnit, Supplier, Note, TextF1, TextF2, TextF3, TextF4, TextF5, TextF6, DT1, DT2, DT3, NUM1, NUM2, NUM3, CheckF1, CheckF2, CheckF3, ListF1, ListF2, ListF3, Picture1, Partlist, HomeDir, Marker1, Color1, LockState, ItemCreateDate, ItemCreateUser, Apr_DT, Apr_US, Apr_T1, Dsp_DT, Dsp_US, Dsp_T1, Inv_DT, Inv_US, Inv_T1, Ord_DT, Ord_US, Ord_T1, TagId1, Status1, ArtGrp, ItemLocked, KEYTAX1, KEYTAX2) VALUES (@Idx, @ArtNr,  @ArtText,  @MaterialGroup,  @StockQty,  @MinStockQty,  @PR1, @SumPR1, @PR2, @SumPR2, @StorageLocation, @ScaleUnit, @Supplier, @Note, @TextF1, @TextF2, @TextF3, @TextF4, @TextF5, @TextF6, @DT1, @DT2, @DT3, @NUM1, @NUM2, @NUM3, @CheckF1, @CheckF2, @CheckF3, @ListF1, @ListF2, @ListF3, @Picture1, @Partlist, @HomeDir, @Marker1, @Color1, @LockState, @ItemCreateDate, @ItemCreateUser, @Apr_DT, @Apr_US, @Apr_T1, @Dsp_DT, @Dsp_US, @Dsp_T1, @Inv_DT, @Inv_US, @Inv_T1, @Ord_DT, @Ord_US, @Ord_T1, @TagId1, @Status1, @ArtGrp, @ItemLocked, @KEYTAX1, @KEYTAX2)";
             var mySqlConn = new SqlConnection(Form1.SQLConnectionstringNeu);
             mySqlConn.Open();
 
@@ -359,6 +359,10 @@ namespace lanlafen
             mySqlIns.Parameters.AddWithValue(@"@Ord_T1", myAdv["Ord_T1"]);
             mySqlIns.Parameters.AddWithValue(@"@TagId1", myAdv["TagId1"]);
             mySqlIns.Parameters.AddWithValue(@"@Status1", myAdv["Status1"]);
+            mySqlIns.Parameters.AddWithValue(@"@ArtGrp", myAdv["ArtGrp"]);
+            mySqlIns.Parameters.AddWithValue(@"@ItemLocked", myAdv["ItemLocked"]);
+            mySqlIns.Parameters.AddWithValue(@"@KEYTAX1", myAdv["KEYTAX1"]);
+            mySqlIns.Parameters.AddWithValue(@"@KEYTAX2", myAdv["KEYTAX2"]);
 
             try
             {
@@ -473,7 +477,7 @@ namespace lanlafen
             string myStringsql;
 
             myStringsql =
-                @"INSERT INTO " + Form1.SQLTable_Log + @" (LIDX, DT, USR, CD, CDT, IDX, ANO, ATX, ALO, QT1, QTT, TF1, TF2, SUP, XF1, XF2, XF3) VALUES (@LIDX, @DT, @USR, @CD, @CDT, @IDX, @ANO, @ATX, @ALO, @QT1, @QTT, @TF1, @TF2, @SUP, @XF1, @XF2, @XF3)";
+                @"INSERT INTO " + Form1.SQLTable_Log + @" (LIDX, DT, USR, CD, CDT, IDX, ANO, ATX, ALO, QT1, QTT, TF1, TF2, SUP, XF1, XF2, XF3, xTagId1) VALUES (@LIDX, @DT, @USR, @CD, @CDT, @IDX, @ANO, @ATX, @ALO, @QT1, @QTT, @TF1, @TF2, @SUP, @XF1, @XF2, @XF3, @xTagId1)";
             var mySqlConn = new SqlConnection(Form1.SQLConnectionstringNeu);
             mySqlConn.Open();
 
@@ -497,6 +501,7 @@ namespace lanlafen
                 mySqlIns.Parameters.AddWithValue(@"@XF1", myAdv["XF1"]);
                 mySqlIns.Parameters.AddWithValue(@"@XF2", myAdv["XF2"]);
                 mySqlIns.Parameters.AddWithValue(@"@XF3", myAdv["XF3"]);
+                mySqlIns.Parameters.AddWithValue(@"@xTagId1", myAdv["xTagId1"]);
 
                 mySqlIns.ExecuteNonQuery();
             }

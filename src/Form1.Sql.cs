@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace lanlafen
@@ -9,23 +10,49 @@ namespace lanlafen
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Opens the SQL database named by the SQL ini.
+        /// Opens the SQL database named by the SQL ini: every change then also goes to the SQL
+        /// tables (mode 5, a read-only user gets mode 6). Ini, lists and user list of the database
+        /// lie in the ini's shared folder, named after the data table.
         /// </summary>
         private bool OpenSqlDatabase()
         {
-            return false;
+            Class_SQL100 sql = new Class_SQL100();
+            if (!sql.ReadSQLIni(_GBFileSQLConnectionString, _MenuUserSelectSQLIni))
+            {
+                return false;
+            }
+            sql.DefineSQLType();
+            _GBDatenFile = Path.Combine(Path.GetFullPath(sql.WorkingFolder), SQLTable_Data);
+            OpenMode = (int)OpenModeValue.SQL;
+            if (!LoginUserList())
+            {
+                OpenMode = (int)OpenModeValue.Nothing;
+                return false;
+            }
+            if (OpenMode != (int)OpenModeValue.SQL)
+            {
+                OpenMode = (int)OpenModeValue.SQL_USRViewer;
+            }
+            sql.SQLReadEverything();
+            return true;
         }
 
         private void ButtonX_SqlRefresh_Click(object sender, EventArgs e)
         {
+            new Class_SQL100().SQLReadEverything();
         }
 
         private void bti_sqlrefresh_Click(object sender, EventArgs e)
         {
+            new Class_SQL100().SQLReadEverything();
         }
 
         private void bti_startsqltransfer_Click(object sender, EventArgs e)
         {
+            if (new Class_SQL100().Transfer_XML2SQL(bti_startsqltransfer.Text) == 1)
+            {
+                CustomMessageBox.Show(Class1.t_SQL_Transfer_OK, bti_startsqltransfer.Text, MessageBoxButtons.OK, 1);
+            }
         }
     }
 }

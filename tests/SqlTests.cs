@@ -1,0 +1,163 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using MySqlConnector;
+using Xunit;
+
+namespace lanlafen.Tests
+{
+    /// <summary>
+    /// SQL mode on the local MariaDB that .ci/setup-mariadb prepares (job J30 and the writes of the
+    /// other jobs in SQL mode).
+    /// </summary>
+    public class SqlTests
+    {
+        private const string Database = "Server=localhost;Database=lanlafen;User=lanlafen;Password=lanlafen";
+        private static readonly string SqlIni = Path.Combine(Path.GetTempPath(), "lanlafen-sql.ini");
+
+        [Fact]
+        public void TransferCopiesTheXmlDatabaseIntoSqlAndRefreshReadsItBack()
+        {
+            Ui.Run(() =>
+            {
+                using (TestApp app = SqlApp(""))
+                {
+                    DataRow row = app.Article("A-1", 5m, "R1");
+                    row["ArtGrp"] = "Gruppe 1";
+                    row["KEYTAX1"] = "A";
+                    app.Start();
+                    using (ClickOkOfMonoMessageBoxes())
+                    {
+                        app.Click("bti_startsqltransfer");
+                    }
+
+                    Assert.Contains(Class1.t_SQL_Transfer_OK, app.Messages);
+                    Assert.Equal((int)OpenModeValue.SQL, Form1.OpenMode);
+                    Assert.Equal("Gruppe 1", Sql("SELECT ArtGrp FROM ArtikelDaten WHERE ArtNr = 'A-1'"));
+                    Assert.Equal(901, Sql("SELECT CD FROM ArtikelLog"));
+                    app.Click("bti_sqlrefresh");
+                    Assert.Equal(5m, (decimal)app.Row("A-1")["StockQty"]);
+                    Assert.Equal("A", app.Row("A-1")["KEYTAX1"]);
+                    Assert.Equal(-1L, (long)Form1.DT_LogFile.Rows[0]["IDX"]);
+                    Assert.Single(app.Log(901));
+                }
+            });
+        }
+
+        [Fact]
+        public void BookingInSqlModeTakesTheServersStockAndWritesDataAndLogTables()
+        {
+            Ui.Run(() =>
+            {
+                using (TestApp app = SqlApp("AutoStartSQLMode: True\n"))
+                {
+                    Sql("INSERT INTO ArtikelDaten (Idx, ArtNr, ArtText, StockQty, MinStockQty, StorageLocation, PR1, TagId1) VALUES (7, 'B-7', 'Bolzen', 12, 0, 'R1', 2, 'T-7')");
+                    app.Start();
+                    Sql("UPDATE ArtikelDaten SET StockQty = 20 WHERE Idx = 7");
+
+                    Assert.True(new Class_Buchen().AbgangBuchen(new DataView(Form1.DT_Artikel)[0], "5", "tester", DateTime.Now, "Kunde 7"));
+
+                    Assert.Equal(15m, Sql("SELECT StockQty FROM ArtikelDaten WHERE Idx = 7"));
+                    Assert.Equal(30m, Sql("SELECT SumPR1 FROM ArtikelDaten WHERE Idx = 7"));
+                    Assert.Equal("tester", Sql("SELECT Dsp_US FROM ArtikelDaten WHERE Idx = 7"));
+                    Assert.Equal("-5", Sql("SELECT QT1 FROM ArtikelLog WHERE CD = 101 AND IDX = 7"));
+                    Assert.Equal("T-7", Sql("SELECT xTagId1 FROM ArtikelLog WHERE CD = 101"));
+                }
+            });
+        }
+
+        [Fact]
+        public void StartInSqlModeAndRefreshShowsARowWrittenByAnotherConnection()
+        {
+            Ui.Run(() =>
+            {
+                using (TestApp app = SqlApp("AutoStartSQLMode: True\n"))
+                {
+                    Sql("INSERT INTO ArtikelDaten (Idx, ArtNr, StockQty) VALUES (1, 'A-1', 4)");
+                    app.Start();
+                    Assert.Equal((int)OpenModeValue.SQL, Form1.OpenMode);
+                    Assert.True(app.Get<Control>("PanelEx_Sql").Visible);
+                    Assert.Equal(1, app.Get<DataGridView>("DataGridViewX1").Rows.Count);
+
+                    Sql("INSERT INTO ArtikelDaten (Idx, ArtNr, StockQty) VALUES (2, 'A-2', 3)");
+                    app.Click("ButtonX_SqlRefresh");
+                    Assert.Equal(2, app.Get<DataGridView>("DataGridViewX1").Rows.Count);
+                    Assert.Equal(3m, (decimal)app.Row("A-2")["StockQty"]);
+                }
+            });
+        }
+
+        [Fact]
+        public void SettingsDeleteAllSqlDataEmptiesTheTablesOnlyAfterConfirmation()
+        {
+            Ui.Run(() =>
+            {
+                using (TestApp app = SqlApp("AutoStartSQLMode: True\n"))
+                {
+                    Sql("INSERT INTO ArtikelDaten (Idx, ArtNr, StockQty) VALUES (1, 'A-1', 4)");
+                    app.Start();
+                    Form_Settings settings = new Form_Settings(app.Get<DataGridView>("DataGridViewX1"));
+                    app.Answers.Enqueue(DialogResult.No);
+                    TestApp.Click(TestApp.Get<ButtonX>(settings, "ButtonX4"));
+                    Assert.Equal(1L, Sql("SELECT COUNT(*) FROM ArtikelDaten"));
+
+                    TestApp.Click(TestApp.Get<ButtonX>(settings, "ButtonX4"));
+                    Assert.Equal(0L, Sql("SELECT COUNT(*) FROM ArtikelDaten"));
+                    Assert.Equal(0L, Sql("SELECT COUNT(*) FROM ArtikelLog"));
+                    Assert.Contains(Class1.t_SQLDeleteOK, app.Messages);
+                    settings.Dispose();
+                }
+            });
+        }
+
+        /// <summary>
+        /// A program whose master ini names an SQL ini on the test database (user and password asked
+        /// at the prompts), with empty tables.
+        /// </summary>
+        private static TestApp SqlApp(string masterIniLines)
+        {
+            TestApp app = new TestApp(masterIniLines + "FileSQLConnectionString: " + SqlIni + "\n");
+            File.WriteAllText(SqlIni, "SQL_Connection: Server=localhost;Database=lanlafen;User=uuuu;Password=????\nSQL_SharedFolder: " + app.Folder + "\n");
+            for (int i = 0; i < 2; i++)
+            {
+                app.OnDialog<Form_InputBox20>(box =>
+                {
+                    box.TextBoxX1.Text = "lanlafen";
+                    TestApp.Click(TestApp.Get<ButtonX>(box, "ButtonX1"));
+                });
+            }
+            Sql("DELETE FROM ArtikelDaten");
+            Sql("DELETE FROM ArtikelLog");
+            return app;
+        }
+
+        /// <summary>
+        /// Mono's own message box (MessageBox.Show) closes only when its OK button is clicked.
+        /// </summary>
+        private static Timer ClickOkOfMonoMessageBoxes()
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    box.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static object Sql(string statement)
+        {
+            using (MySqlConnection connection = new MySqlConnection(Database))
+            {
+                connection.Open();
+                return new MySqlCommand(statement, connection).ExecuteScalar();
+            }
+        }
+    }
+}
