@@ -578,6 +578,8 @@ namespace lanlafen
             mySqlUpdate.Parameters.AddWithValue(@"@ItemLocked", myAdv["ItemLocked"]);
             mySqlUpdate.Parameters.AddWithValue(@"@TagId1", myAdv["TagId1"]);
             mySqlUpdate.Parameters.AddWithValue(@"@Status1", myAdv["Status1"]);
+            mySqlUpdate.Parameters.AddWithValue(@"@KEYTAX1", myAdv["KEYTAX1"]);
+            mySqlUpdate.Parameters.AddWithValue(@"@KEYTAX2", myAdv["KEYTAX2"]);
 
             try
             {
