@@ -56,9 +56,16 @@ namespace lanlafen
             }
         }
 
-        private void DataGridViewX1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        /// <summary>
+        /// The status bar shows the rows shown of all rows.
+        /// </summary>
+        private void ShowRowCount(object sender, ListChangedEventArgs e)
         {
             labelItemStatus.Text = bindingSource1.Count + " / " + DT_Artikel.Rows.Count;
+        }
+
+        private void DataGridViewX1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
             if (_MiniPicDefault && DataGridViewX1.Rows.Count <= _MiniPicWarningCount)
             {
                 MiniPicColumns(true);

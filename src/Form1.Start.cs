@@ -72,6 +72,8 @@ namespace lanlafen
             ReplaceCaptions(this);
             ReplaceCaptions(contextMenuStrip1.Items);
             ButtonX_Details.Text = "Details";
+            GroupPanel_Schnellzugriff.Text = Class1.t_Schnellzugriff;
+            bindingSource1.ListChanged += ShowRowCount;
 
             bool opened = _GBAutoStartSQLMode ? OpenSqlDatabase() : OpenXmlDatabase(_GBAutoStartXMLFile);
             if (!opened)
