@@ -10,6 +10,8 @@ namespace DevComponents.DotNetBar
     /// <summary>Root of every item: a menu item, so it works in bars and in drop-downs alike.</summary>
     public class BaseItem : ToolStripMenuItem
     {
+        // Mono's menu items never overflow: a bar too narrow for them would hide them.
+        public BaseItem() { Overflow = ToolStripItemOverflow.AsNeeded; }
         public ToolStripItemCollection SubItems => DropDownItems;
         // DotNetBar reports the stored flag, not whether the item is on screen right now.
         public new bool Visible { get => Available; set => Available = value; }
