@@ -1,5 +1,8 @@
 using System;
 using System.Net.Mail;
+using SmtpClient = MailKit.Net.Smtp.SmtpClient;
+using MailKit.Security;
+using MimeKit;
 
 using System.Security;
 using System.Windows.Forms;
@@ -33,7 +36,7 @@ namespace lanlafen
         }
 
         /// <summary>
-        /// This method has no body, so calling it sends nothing.
+        /// Sends the mail over SMTP (MailKit); mySecurity is a SecurityOptions value.
         /// </summary>
         public void sendMailMailKit(string mySMTP // is the URL to be used for connection
             , string myFrom      // From address
@@ -47,6 +50,40 @@ namespace lanlafen
             , int mySecurity
         )
         {
+            try
+            {
+                MimeMessage message = new MimeMessage();
+                message.From.Add(MailboxAddress.Parse(myFrom));
+                message.To.AddRange(InternetAddressList.Parse(myTo));
+                message.Subject = mySubject;
+                BodyBuilder body = new BodyBuilder { TextBody = myBody };
+                if (!string.IsNullOrEmpty(myAttachment))
+                {
+                    body.Attachments.Add(myAttachment);
+                }
+                message.Body = body.ToMessageBody();
+                using (SmtpClient client = new SmtpClient())
+                {
+                    if (mySecurity == (int)SecurityOptions.True_Standard)
+                    {
+                        client.Connect(mySMTP, myPort, true);
+                    }
+                    else
+                    {
+                        client.Connect(mySMTP, myPort, (SecureSocketOptions)mySecurity);
+                    }
+                    if (!string.IsNullOrEmpty(myUser))
+                    {
+                        client.Authenticate(myUser, myPw);
+                    }
+                    client.Send(message);
+                    client.Disconnect(true);
+                }
+            }
+            catch (Exception e1)
+            {
+                MessageBox.Show(e1.Message);
+            }
         }        
     }
 }
