@@ -442,6 +442,10 @@ namespace lanlafen
             LabelItem_Filter.Text = on ? bindingSource1.Filter : SwitchButton_FilterOFF.OffText;
             SwitchButton_FilterOFF.Enabled = on;
             SwitchButton_FilterOFF.Value = on;
+            if (!on)
+            {
+                lbx_bestandscheckactive.Visible = false;
+            }
         }
 
         private static string Quote(string text)

@@ -2,22 +2,24 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
+using DevComponents.Editors.DateTimeAdv;
 
 namespace lanlafen;
 
 /// <summary>
-/// Picks one date from a calendar; OK returns it in SelDate.
+/// Asks for one date; OK returns it in SelDate.
 /// </summary>
 public class Form_Date : Form
 {
-    internal MonthCalendar monthCalendar1;
+    internal DateTimeInput DateTimeInput1;
     internal ButtonX Button_OKExit;
 
-    public DateTime SelDate => monthCalendar1.SelectionStart;
+    public DateTime SelDate => DateTimeInput1.Value.Date;
 
     public Form_Date()
     {
         InitializeComponent();
+        DateTimeInput1.Value = DateTime.Today;
     }
 
     private void Button_OKExit_Click(object sender, EventArgs e)
@@ -28,12 +30,12 @@ public class Form_Date : Form
 
     private void InitializeComponent()
     {
-        monthCalendar1 = new MonthCalendar();
+        DateTimeInput1 = new DateTimeInput();
         Button_OKExit = new ButtonX();
         SuspendLayout();
-        monthCalendar1.Location = new Point(9, 9);
-        monthCalendar1.MaxSelectionCount = 1;
-        monthCalendar1.Name = "monthCalendar1";
+        DateTimeInput1.Location = new Point(12, 12);
+        DateTimeInput1.Name = "DateTimeInput1";
+        DateTimeInput1.Size = new Size(226, 20);
         Button_OKExit.ColorTable = eButtonColor.OrangeWithBackground;
         Button_OKExit.Dock = DockStyle.Bottom;
         Button_OKExit.Name = "Button_OKExit";
@@ -41,8 +43,8 @@ public class Form_Date : Form
         Button_OKExit.Text = "OK";
         Button_OKExit.Click += Button_OKExit_Click;
         AcceptButton = Button_OKExit;
-        ClientSize = new Size(250, 220);
-        Controls.Add(monthCalendar1);
+        ClientSize = new Size(250, 84);
+        Controls.Add(DateTimeInput1);
         Controls.Add(Button_OKExit);
         FormBorderStyle = FormBorderStyle.FixedDialog;
         MaximizeBox = false;

@@ -34,7 +34,7 @@ namespace lanlafen.Tests
                     app.OnDialog<Form_InputBoxXXL>(f => { f.textBox1.Text = "12"; TestApp.Click(f.ButtonX1); });
                     app.Click("BT_ChangeNum1");
                     app.Mark("A-1", "A-2");
-                    app.OnDialog<Form_Date>(f => { f.monthCalendar1.SetDate(new DateTime(2026, 3, 15)); TestApp.Click(f.Button_OKExit); });
+                    app.OnDialog<Form_Date>(f => { f.DateTimeInput1.Value = new DateTime(2026, 3, 15); TestApp.Click(f.Button_OKExit); });
                     app.Click("BT_ChangeDT1");
                     app.Mark("A-1", "A-2");
                     app.Click("BT_ChangeCheckF1");
