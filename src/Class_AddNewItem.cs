@@ -68,7 +68,6 @@ namespace lanlafen
                 }
             }
 
-            drv1 = (DataRowView)NewBS1.Current;
             Class_History  ClassHistory1 = new Class_History (xUser, DTCreateItem);
             ClassHistory1.UpdateHistorie2("add", drv1, xQty, xTextF1, xTextF2);
 
