@@ -99,6 +99,7 @@ namespace lanlafen
         {
             Form_LagerortDynamic myForm = new Form_LagerortDynamic();
             myForm.ShowDialog();
+            doFillList(Form1._GBDatenFile + ".CONFLO.txt", Form1.GBListLocations, listBoxAdvLagerorte);
         }
 
         private void btnSupplierEdit_Click(object sender, EventArgs e)
