@@ -67,11 +67,11 @@ namespace lanlafen
             dataGridView1.Columns["VINV"].HeaderText = Form1.GB_PELLERIXInventur.xText;
 
 
-            dataGridView1.Columns["VPS1"].HeaderText = Form1.GB_PELLERIXZugang.xText + " " + Form1._VirtualDGVTable1.Columns["SUMPR1"].HeaderText;
+            dataGridView1.Columns["VPS1"].HeaderText = Form1.GB_PELLERIXZugang.xText + " " + Form1._VirtualDGVTable1.Columns["SumPR1"].HeaderText;
             dataGridView1.Columns["VPS1"].DefaultCellStyle.Format = Form1.Decimal_Currency;
             dataGridView1.Columns["VPS1"].Visible = Form1._VirtualDGVTable1.Columns["SumPR1"].Visible;
 
-            dataGridView1.Columns["VMS1"].HeaderText = Form1.GB_PELLERIXAbgang.xText + " " + Form1._VirtualDGVTable1.Columns["SUMPR1"].HeaderText;
+            dataGridView1.Columns["VMS1"].HeaderText = Form1.GB_PELLERIXAbgang.xText + " " + Form1._VirtualDGVTable1.Columns["SumPR1"].HeaderText;
             dataGridView1.Columns["VMS1"].DefaultCellStyle.Format = Form1.Decimal_Currency;
             dataGridView1.Columns["VMS1"].Visible = Form1._VirtualDGVTable1.Columns["SumPR1"].Visible;
 
