@@ -273,7 +273,8 @@ namespace lanlafen
                 (BT_ChangeDT1, "DT1"), (BT_ChangeDT2, "DT2"), (BT_ChangeDT3, "DT3"), (BT_ChangeNum1, "Num1"),
                 (BT_ChangeNum2, "Num2"), (BT_ChangeNum3, "Num3"), (BT_ChangeCheckF1, "CheckF1"),
                 (BT_ChangeCheckF2, "CheckF2"), (BT_ChangeCheckF3, "CheckF3"), (bti_ChangeAppT1, "Apr_T1"),
-                (bti_ChangeDspT1, "Dsp_T1") })
+                (bti_ChangeDspT1, "Dsp_T1"), (buttonItem_listf1, "ListF1"), (buttonItem_listf2, "ListF2"),
+                (buttonItem_listf3, "ListF3") })
             {
                 lib.ConfigureButtonItem(DataGridViewX1.Columns[column], item);
             }
