@@ -100,7 +100,12 @@ namespace DevComponents.DotNetBar
     {
         readonly TabHost host;
 
-        public SuperTabControl() { host = new TabHost(this, item => (item as SuperTabItem)?.AttachedControl); }
+        // The tabs wrap onto further rows: Mono's overflow button of a tool strip opens no menu.
+        public SuperTabControl()
+        {
+            host = new TabHost(this, item => (item as SuperTabItem)?.AttachedControl);
+            host.Strip.LayoutStyle = ToolStripLayoutStyle.Flow;
+        }
 
         public ToolStripItemCollection Tabs => host.Strip.Items;
         public int SelectedTabIndex { get => host.SelectedIndex; set => host.SelectedIndex = value; }
