@@ -72,6 +72,8 @@ namespace lanlafen
             ReplaceCaptions(this);
             ReplaceCaptions(contextMenuStrip1.Items);
             ButtonX_Details.Text = "Details";
+            BT_Userverwaltung.Text = Class1.t_Benutzerverwaltung;
+            buttonItem5.Text = "";
 
             bool opened = _GBAutoStartSQLMode ? OpenSqlDatabase() : OpenXmlDatabase(_GBAutoStartXMLFile);
             if (!opened)
