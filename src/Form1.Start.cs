@@ -74,6 +74,8 @@ namespace lanlafen
             ButtonX_Details.Text = "Details";
             GroupPanel_Schnellzugriff.Text = Class1.t_Schnellzugriff;
             bindingSource1.ListChanged += ShowRowCount;
+            BT_Userverwaltung.Text = Class1.t_Benutzerverwaltung;
+            buttonItem5.Text = "";
 
             bool opened = _GBAutoStartSQLMode ? OpenSqlDatabase() : OpenXmlDatabase(_GBAutoStartXMLFile);
             if (!opened)
