@@ -33,6 +33,10 @@ namespace lanlafen
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                bindingSource1.DataSource = null;
+            }
             base.Dispose(disposing);
         }
 
