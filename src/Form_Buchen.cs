@@ -100,9 +100,10 @@ namespace lanlafen
 		{
 			this._BSArtData.DataSource = new System.Data.DataView(Form1.DT_Artikel);
 			// Load works on its own DataView over DT_Artikel, positioned on the row whose Idx
-			// equals _RecordIndex. All bookings later use that row.
-			this._BSArtData.Position = this._BSArtData.Find("Idx", this._RecordIndex);
-			this._DRV1Zeile = (System.Data.DataRowView)this._BSArtData.Current;
+			// equals _RecordIndex. All bookings later use that row; an Idx not found gives no row.
+			int position = this._BSArtData.Find("Idx", this._RecordIndex);
+			this._BSArtData.Position = position;
+			this._DRV1Zeile = position >= 0 ? (System.Data.DataRowView)this._BSArtData.Current : null;
 			this.GroupPanel1.Text = "Stammdaten";
 			this.GroupPanel_Buchungstexte.Text = "Buchungstexte";
 			this.groupPanel_Value.Text = "Menge";
