@@ -209,7 +209,7 @@ namespace lanlafen
             // Master-data columns must be filled before EndEdit, so the committed row and the SQL
             // copy contain them.
             FelderStammdatenspeichern(drvNew, xDRV);
-            bsHistory.EndEdit();
+            drvNew.EndEdit();
             // In mode 5 the same row is also written to SQL, after it has been committed locally.
             if (Form1.OpenMode == 5)
             {
@@ -260,7 +260,7 @@ namespace lanlafen
             }
 
             FelderStammdatenspeichern(drvNew, xDRV);
-            bsHistory.EndEdit();
+            drvNew.EndEdit();
             if (Form1.OpenMode == 5)
             {
                 Class_SQL100 classsql = new Class_SQL100();
@@ -453,7 +453,7 @@ namespace lanlafen
                     break;
             }
 
-            bsHistory.EndEdit();
+            drvNew.EndEdit();
             if (Form1.OpenMode == 5)
             {
                 Class_SQL100 classsql = new Class_SQL100();
