@@ -10,6 +10,10 @@ namespace DevComponents.DotNetBar
     /// <summary>Root of every item: a menu item, so it works in bars and in drop-downs alike.</summary>
     public class BaseItem : ToolStripMenuItem
     {
+        // A menu item never overflows by default: on a bar too narrow for it, it would be hidden
+        // instead of being offered in the bar's overflow menu.
+        public BaseItem() { Overflow = ToolStripItemOverflow.AsNeeded; }
+
         public ToolStripItemCollection SubItems => DropDownItems;
         // DotNetBar reports the stored flag, not whether the item is on screen right now.
         public new bool Visible { get => Available; set => Available = value; }
