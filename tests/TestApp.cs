@@ -162,7 +162,7 @@ namespace lanlafen.Tests
                 DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.Yes;
                 Button button = form.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == answer)
                     ?? form.Controls.OfType<Button>().First();
-                form.DialogResult = button.DialogResult;
+                button.PerformClick();
             }
             else if (dialogs.Count > 0 && dialogs.Peek().type.IsInstanceOfType(form))
             {
