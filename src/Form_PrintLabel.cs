@@ -58,11 +58,11 @@ namespace lanlafen
             TextBoxX_FileData.Text = "";
             TextBoxX_FileData.Text = File.ReadAllText(TB_FileName.Text);
 
-            // Splits on CRLF only, while the print paths use ReadAllLines. The second line holds
+            // Splits on CRLF or LF, as ReadAllLines does in the print paths. The second line holds
             // space-separated column names: index 0 is ignored and indexes 1 to 5 feed %1 to %5.
             // For example, "F ArtNr Name ^ ^ ^" fills %1 from ArtNr and %2 from Name. A template
             // with fewer than two lines fails here, outside the try blocks.
-            string[] myRows = Regex.Split(TextBoxX_FileData.Text, "\r\n");
+            string[] myRows = Regex.Split(TextBoxX_FileData.Text, "\r?\n");
             string[] customerFields = myRows[1].Split(' ');
 
             // With fewer than six fields, this stops at the first missing index. Earlier labels

@@ -120,7 +120,7 @@ namespace lanlafen
 				dataTables.Dispose();
 				ds.Dispose();
 				string str = temp;
-				int num1 = temp.LastIndexOf('\\');
+				int num1 = temp.LastIndexOfAny(new[] { '\\', '/' });
 				if (num1 > 0)
 				{
 					str = temp.Substring(num1 + 1);
@@ -236,6 +236,10 @@ namespace lanlafen
 				this.DT_WebViewer.Clear();
 				this.DT_WebViewer.ReadXml(this.WebViewerIni);
 			}
+			// Bound anew: under Mono the grid, bound before the list had its columns and rows,
+			// shows empty or stale cells.
+			this.DataGridViewX1.DataSource = null;
+			this.DataGridViewX1.DataSource = this.BS_WebViewer;
 		}
 
 		protected override void Dispose(bool disposing)

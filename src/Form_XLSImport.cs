@@ -680,7 +680,9 @@ namespace lanlafen
             int counter = 0;
 
             // Both rows and columns are cleared, so a file with a different column count can be
-            // loaded.
+            // loaded. The grid lets go of the table first: under Mono it keeps the old columns of
+            // a bound table whose columns change, and its next paint fails.
+            DataGridViewX1.DataSource = null;
             DT1.Clear();
             DT1.Columns.Clear();
             bool FlagError = false;

@@ -160,9 +160,11 @@ namespace lanlafen.Tests
             {
                 Messages.Add(Convert.ToString(form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form)));
                 DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.Yes;
-                Button button = form.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == answer)
-                    ?? form.Controls.OfType<Button>().First();
-                form.DialogResult = button.DialogResult;
+                // Mono's own message box buttons carry no DialogResult: they are found by caption.
+                Button[] buttons = form.Controls.OfType<Button>().ToArray();
+                Button button = buttons.FirstOrDefault(b => b.Text.Replace("&", "") == answer.ToString())
+                    ?? buttons.FirstOrDefault(b => b.Text.Replace("&", "") == "OK") ?? buttons.First();
+                button.PerformClick();
             }
             else if (dialogs.Count > 0 && dialogs.Peek().type.IsInstanceOfType(form))
             {
