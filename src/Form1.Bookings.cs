@@ -297,7 +297,7 @@ namespace lanlafen
         /// <summary>Shows only the articles that have a part list.</summary>
         private void btiPartlistShowDatabase_Click(object sender, EventArgs e)
         {
-            bindingSource1.Filter = "Partlist <> ''";
+            SetFilter("Partlist <> ''");
         }
 
         private void btiPartlistShowExplorer_Click(object sender, EventArgs e)
