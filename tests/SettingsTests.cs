@@ -171,7 +171,7 @@ namespace lanlafen.Tests
                     app.Start();
                     app.Click("buttonItem5");
                     Environment.SetEnvironmentVariable("LANLAFEN_OPEN_LOG", null);
-                    for (int i = 0; i < 50 && !File.Exists(log); i++)
+                    for (int i = 0; i < 50 && !(File.Exists(log) && new FileInfo(log).Length > 0); i++)
                     {
                         app.Pump(100);
                     }
