@@ -58,11 +58,18 @@ namespace lanlafen.Tests
                     app.Start();
                     Sql("UPDATE ArtikelDaten SET StockQty = 20 WHERE Idx = 7");
 
-                    Assert.True(new Class_Buchen().AbgangBuchen(new DataView(Form1.DT_Artikel)[0], "5", "tester", DateTime.Now, "Kunde 7"));
+                    app.Mark("B-7");
+                    app.OnDialog<Form_Buchen>(f =>
+                    {
+                        TestApp.Get<TextBox>(f, "TextBoxX_Menge").Text = "5";
+                        TestApp.Get<TextBox>(f, "TextBoxX_Text1").Text = "Kunde 7";
+                        TestApp.Click(TestApp.Get<object>(f, "Button_OKExit"));
+                    });
+                    app.Click("ButtonAbgang");
 
                     Assert.Equal(15m, Sql("SELECT StockQty FROM ArtikelDaten WHERE Idx = 7"));
                     Assert.Equal(30m, Sql("SELECT SumPR1 FROM ArtikelDaten WHERE Idx = 7"));
-                    Assert.Equal("tester", Sql("SELECT Dsp_US FROM ArtikelDaten WHERE Idx = 7"));
+                    Assert.Equal(Form1.GB_User, Sql("SELECT Dsp_US FROM ArtikelDaten WHERE Idx = 7"));
                     Assert.Equal("-5", Sql("SELECT QT1 FROM ArtikelLog WHERE CD = 101 AND IDX = 7"));
                     Assert.Equal("T-7", Sql("SELECT xTagId1 FROM ArtikelLog WHERE CD = 101"));
                 }
