@@ -23,6 +23,7 @@ namespace lanlafen
             CustomMessageBox.Show(Class1.t_SQLDeleteOK, ButtonX4.Text, MessageBoxButtons.OK, 1);
         }
 
+        /// <summary>"Firebird Setup": nothing in the program reads or writes a Firebird database.</summary>
         private void btn_fbSetup_Click(object sender, EventArgs e)
         {
         }
