@@ -184,18 +184,20 @@ namespace lanlafen
         }
 
         /// <summary>
-        /// A location from the location list; where free locations are allowed, any text.
+        /// A location from the location list; where free locations are allowed, any text, which
+        /// then joins the list. "" when the user stops.
         /// </summary>
         internal static string ChooseLocation(string title)
         {
-            if (gbFreeLocationAllowed)
+            Form_MsgBoxCombobox choice = new Form_MsgBoxCombobox { Text = title };
+            choice.comboBoxEx1.DropDownStyle = gbFreeLocationAllowed ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            choice.comboBoxEx1.Items.AddRange(GBListLocations.Cast<object>().ToArray());
+            string location = choice.ShowDialog() == DialogResult.OK ? choice.comboBoxEx1.Text.Trim() : "";
+            if (location != "")
             {
-                Form_InputBox20 input = new Form_InputBox20(title, Class1.t_BitteNeuenLagerortAuswaehlen, false);
-                return input.ShowDialog() == DialogResult.OK ? input.TextBoxX1.Text.Trim() : "";
+                new Class_Lib1().LagerortAdd2GlobalList(location);
             }
-            Form_Listbox list = new Form_Listbox { Text = Class1.t_BitteNeuenLagerortAuswaehlen };
-            list.ListBoxAdv1.Items.AddRange(GBListLocations.Cast<object>().ToArray());
-            return list.ShowDialog() == DialogResult.OK ? Convert.ToString(list.ListBoxAdv1.SelectedItem) : "";
+            return location;
         }
 
         /// <summary>

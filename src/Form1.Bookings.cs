@@ -82,18 +82,11 @@ namespace lanlafen
             {
                 return;
             }
-            Form_MsgBoxCombobox choice = new Form_MsgBoxCombobox { Text = Class1.t_BitteNeuenLagerortAuswaehlen };
-            choice.comboBoxEx1.DropDownStyle = gbFreeLocationAllowed ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-            foreach (string location in GBListLocations)
-            {
-                choice.comboBoxEx1.Items.Add(location);
-            }
-            string newLocation = choice.ShowDialog() == DialogResult.OK ? choice.comboBoxEx1.Text : "";
+            string newLocation = ChooseLocation(Class1.t_BitteNeuenLagerortAuswaehlen);
             if (newLocation == "")
             {
                 return;
             }
-            new Class_Lib1().LagerortAdd2GlobalList(newLocation);
             Class_Buchen booking = new Class_Buchen();
             foreach (DataRowView drv in rows)
             {

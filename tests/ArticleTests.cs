@@ -151,7 +151,7 @@ namespace lanlafen.Tests
                     try
                     {
                         Form1._FlagDoubleArtNo = true;
-                        app.OnDialog<Form_Listbox>(f => { f.ListBoxAdv1.SelectedItem = "R2"; f.DialogResult = DialogResult.OK; });
+                        app.OnDialog<Form_MsgBoxCombobox>(f => { f.comboBoxEx1.SelectedItem = "R2"; TestApp.Click(f.Button_OKExit); });
                         app.Click("buttonItem_AddLagerplatz");
                     }
                     finally
