@@ -226,13 +226,10 @@ namespace lanlafen
 
         private void BT_DelItem_Click(object sender, EventArgs e)
         {
-            List<DataRow> rows = DataGridViewX1.SelectedRows.Cast<DataGridViewRow>().Select(row => ((DataRowView)row.DataBoundItem).Row).ToList();
-            if (rows.Count == 0)
+            if (RowsMarked(Class1.t_DatensatzLoeschen))
             {
-                CustomMessageBox.Show(Class1.t_NoMarkedItems, Class1.t_DatensatzLoeschen, MessageBoxButtons.OK, 2);
-                return;
+                DeleteArticles(DataGridViewX1.SelectedRows.Cast<DataGridViewRow>().Select(row => ((DataRowView)row.DataBoundItem).Row).ToList(), Class1.t_DatensatzLoeschen);
             }
-            DeleteArticles(rows, Class1.t_DatensatzLoeschen);
         }
 
         private void toolStripMenuItemDelete_Click(object sender, EventArgs e)

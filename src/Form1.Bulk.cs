@@ -33,10 +33,8 @@ namespace lanlafen
             }
             else
             {
-                SwitchButton_FilterOFF.Enabled = true;
-                SwitchButton_FilterOFF.Value = true;
+                SetFilter("StockQty <= MinStockQty");
                 LabelItem_Filter.Text = Class1.t_BesstandsWarnung;
-                bindingSource1.Filter = "StockQty <= MinStockQty";
                 if (CustomMessageBox.Show(Class1.t_FrageFehlmengenListe, Class1.t_BestandsCheck, MessageBoxButtons.YesNo, 2) == DialogResult.Yes)
                 {
                     listFile = _GBDatenFile + "." + Class1.t_FehlmengenListe + _MailAssetCheckFileExtension;
@@ -162,14 +160,10 @@ namespace lanlafen
             {
                 return;
             }
-            Form_Listbox list = new Form_Listbox { Text = item.Text };
-            foreach (string entry in entries)
+            string value = PickFromList(item.Text, entries.Cast<string>());
+            if (value != null)
             {
-                list.ListBoxAdv1.Items.Add(entry);
-            }
-            if (list.ShowDialog() == DialogResult.OK && list.ListBoxAdv1.SelectedItem != null)
-            {
-                new Class_ChangeValues().ChangeFx2(item.Text, bindingSource1, DataGridViewX1, field, list.ListBoxAdv1.SelectedItem.ToString(), false);
+                new Class_ChangeValues().ChangeFx2(item.Text, bindingSource1, DataGridViewX1, field, value, false);
             }
         }
 

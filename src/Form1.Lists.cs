@@ -99,9 +99,8 @@ namespace lanlafen
         /// </summary>
         private void bti_ArtGrp_Click(object sender, EventArgs e)
         {
-            if (DataGridViewX1.SelectedRows.Count == 0)
+            if (!RowsMarked(Class1.t_ArtGrp))
             {
-                CustomMessageBox.Show(Class1.t_NoMarkedItems, Class1.t_ArtGrp, MessageBoxButtons.OK, 2);
                 return;
             }
             while (true)

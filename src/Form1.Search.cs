@@ -122,8 +122,7 @@ namespace lanlafen
             int pos = FindPosition(match);
             if (pos < 0 && !string.IsNullOrEmpty(bindingSource1.Filter) && new DataView(DT_Artikel).Cast<DataRowView>().Any(match))
             {
-                bindingSource1.RemoveFilter();
-                ShowFilter();
+                SetFilter("");
                 pos = FindPosition(match);
             }
             if (pos < 0)
@@ -155,7 +154,7 @@ namespace lanlafen
         {
             if (SearchAutoDetails && bindingSource1.Current is DataRowView drv)
             {
-                new Form_Details((long)drv["Idx"], Convert.ToString(drv["ArtNr"]), false).Start_DetailsShowData();
+                OpenDetails((long)drv["Idx"], Convert.ToString(drv["ArtNr"]));
             }
         }
 
@@ -171,8 +170,7 @@ namespace lanlafen
             }
             if (bindingSource1.Count == 0)
             {
-                bindingSource1.RemoveFilter();
-                ShowFilter();
+                SetFilter("");
                 CustomMessageBox.Show(Class1.t_Suchen_Datensatz_nicht_gefunden, Class1.t_Schnellzugriff, MessageBoxButtons.OK, 3);
                 return;
             }
@@ -407,8 +405,7 @@ namespace lanlafen
         {
             if (!SwitchButton_FilterOFF.Value && !string.IsNullOrEmpty(bindingSource1.Filter))
             {
-                bindingSource1.RemoveFilter();
-                ShowFilter();
+                SetFilter("");
             }
         }
 

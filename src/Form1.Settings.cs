@@ -164,9 +164,7 @@ namespace lanlafen
         /// <summary>Shows only the rows that are locked; their locks can then be released.</summary>
         private void BT_LockShow_Click(object sender, EventArgs e)
         {
-            SwitchButton_FilterOFF.Enabled = true;
-            SwitchButton_FilterOFF.Value = true;
-            bindingSource1.Filter = LockFilter;
+            SetFilter(LockFilter);
             LabelItem_Filter.Text = Class1.t_Datensatzsperren;
             bti_ItemLockEnable.Enabled = bindingSource1.Count > 0;
         }
