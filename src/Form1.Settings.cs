@@ -247,12 +247,11 @@ namespace lanlafen
         }
 
         /// <summary>
-        /// The hint of a ribbon tab; on a tab that writes, the viewer mode shows that its
-        /// functions are locked.
+        /// The hint of a ribbon tab; in the viewer mode the tab shows that its functions are locked.
         /// </summary>
-        private void TabHint(string hint, bool writes)
+        private void TabHint(string hint)
         {
-            string text = writes && LabelLanViewer.Visible ? Class1.t_FunktionImViewerModeGespert : hint;
+            string text = LabelLanViewer.Visible ? Class1.t_FunktionImViewerModeGespert : hint;
             if (text != "")
             {
                 Form_Toast toast = new Form_Toast(true);
@@ -263,27 +262,27 @@ namespace lanlafen
 
         private void ribbonTabItem0_Click(object sender, EventArgs e)
         {
-            TabHint("", true);
+            TabHint("");
         }
 
         private void ribbonTabItem2_Click(object sender, EventArgs e)
         {
-            TabHint(Class1.t_InfoMessageStammdaten, true);
+            TabHint(Class1.t_InfoMessageStammdaten);
         }
 
         private void ribbonTabItem3_Click(object sender, EventArgs e)
         {
-            TabHint(OpenMode == (int)OpenModeValue.XML ? "" : Class1.t_LagerorteimMenuListen, true);
+            TabHint(OpenMode == (int)OpenModeValue.XML ? "" : Class1.t_LagerorteimMenuListen);
         }
 
         private void ribbonTabItem4_Click(object sender, EventArgs e)
         {
-            TabHint(bindingSource1.Count == 0 ? Class1.t_ZuerstArtikelMarkieren : Class1.t_InfoMessageBuchen, true);
+            TabHint(bindingSource1.Count == 0 ? Class1.t_ZuerstArtikelMarkieren : Class1.t_InfoMessageBuchen);
         }
 
         private void ribbonTabItem6_Click(object sender, EventArgs e)
         {
-            TabHint("", true);
+            TabHint("");
         }
     }
 }

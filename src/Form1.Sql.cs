@@ -26,7 +26,6 @@ namespace lanlafen
             OpenMode = (int)OpenModeValue.SQL;
             if (!LoginUserList())
             {
-                OpenMode = (int)OpenModeValue.Nothing;
                 return false;
             }
             if (OpenMode != (int)OpenModeValue.SQL)
