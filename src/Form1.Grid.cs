@@ -27,12 +27,24 @@ namespace lanlafen
                 drv["Marker1"] = !(drv["Marker1"] is bool marked && marked);
                 drv.EndEdit();
             }
-            else if ((column.Name == "MiniPic" || column.Name == "QRCode") && DataGridViewX1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value is Image image)
+            else if (column.Name == "MiniPic" || column.Name == "QRCode")
             {
-                Form view = new Form { Text = column.HeaderText, ClientSize = new Size(320, 320), StartPosition = FormStartPosition.CenterParent };
-                view.Controls.Add(new PictureBox { Dock = DockStyle.Fill, Image = image, SizeMode = PictureBoxSizeMode.Zoom });
-                view.ShowDialog();
+                ShowLarge(DataGridViewX1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value as Image, column.HeaderText);
             }
+        }
+
+        /// <summary>
+        /// A picture (article picture, QR code) large in its own window.
+        /// </summary>
+        internal static void ShowLarge(Image image, string title)
+        {
+            if (image == null)
+            {
+                return;
+            }
+            Form view = new Form { Text = title, ClientSize = new Size(600, 600), StartPosition = FormStartPosition.CenterParent };
+            view.Controls.Add(new PictureBox { Dock = DockStyle.Fill, Image = image, SizeMode = PictureBoxSizeMode.Zoom });
+            view.ShowDialog();
         }
 
         /// <summary>

@@ -387,28 +387,17 @@ namespace lanlafen
 
         private void BT_PictureView_Click(object sender, EventArgs e)
         {
-            ShowLarge(PictureBox1.Image, LabelPictureFile.Text);
+            Form1.ShowLarge(PictureBox1.Image, LabelPictureFile.Text);
         }
 
         private void PictureBox1_Click(object sender, EventArgs e)
         {
-            ShowLarge(PictureBox1.Image, LabelPictureFile.Text);
+            Form1.ShowLarge(PictureBox1.Image, LabelPictureFile.Text);
         }
 
         private void pictureBox_QR_Click(object sender, EventArgs e)
         {
-            ShowLarge(pictureBox_QR.Image, textBoxX_Tag1.Text);
-        }
-
-        private void ShowLarge(Image image, string title)
-        {
-            if (image == null)
-            {
-                return;
-            }
-            Form view = new Form { Text = title, ClientSize = new Size(600, 600), StartPosition = FormStartPosition.CenterParent };
-            view.Controls.Add(new PictureBox { Dock = DockStyle.Fill, Image = image, SizeMode = PictureBoxSizeMode.Zoom });
-            view.ShowDialog();
+            Form1.ShowLarge(pictureBox_QR.Image, textBoxX_Tag1.Text);
         }
 
         private void GroupPanel_Picture_DragEnter(object sender, DragEventArgs e)
