@@ -194,7 +194,7 @@ namespace lanlafen
             if (ComboBox_Currency.Text != "")
             {
                 Form1.Decimal_Currency = ComboBox_Currency.Text;
-                foreach (string column in new[] { "PR1", "PR2", "SumPR1" })
+                foreach (string column in new[] { "PR1", "PR2", "SumPR1", "SumPR2" })
                 {
                     dgvCopyDataGrid.Columns[column].DefaultCellStyle.Format = Form1.Decimal_Currency;
                 }
