@@ -575,9 +575,9 @@ namespace lanlafen
                         string myPictureFile = Path.GetDirectoryName(Form1._GBDatenFile) + "\\Bilder\\" + myPicture;
                         if (System.IO.File.Exists(myPictureFile))
                         {
-                            // Image.FromFile keeps the file locked while that image lives, and
-                            // this temporary image is not disposed.
-                            Bitmap target1 = new Bitmap(Bitmap.FromFile(myPictureFile), Form1._MiniPicWidth, Form1._MiniPicHeight);
+                            // Read through a stream: under Mono the native loader of
+                            // Bitmap.FromFile gets no MONO_IOMAP path mapping.
+                            Bitmap target1 = new Bitmap(Image.FromStream(new MemoryStream(File.ReadAllBytes(myPictureFile))), Form1._MiniPicWidth, Form1._MiniPicHeight);
                             if (target1 != null)
                             {
                                 dgvr.Cells["MiniPic"].Value = target1;

@@ -36,7 +36,8 @@ namespace lanlafen
         }
 
         /// <summary>
-        /// Sends the mail over SMTP (MailKit); mySecurity is a SecurityOptions value.
+        /// Sends the mail over SMTP (MailKit); mySecurity is a SecurityOptions value. A failure is
+        /// thrown to the caller.
         /// </summary>
         public void sendMailMailKit(string mySMTP // is the URL to be used for connection
             , string myFrom      // From address
@@ -50,39 +51,32 @@ namespace lanlafen
             , int mySecurity
         )
         {
-            try
+            MimeMessage message = new MimeMessage();
+            message.From.Add(MailboxAddress.Parse(myFrom));
+            message.To.AddRange(InternetAddressList.Parse(myTo));
+            message.Subject = mySubject;
+            BodyBuilder body = new BodyBuilder { TextBody = myBody };
+            if (!string.IsNullOrEmpty(myAttachment))
             {
-                MimeMessage message = new MimeMessage();
-                message.From.Add(MailboxAddress.Parse(myFrom));
-                message.To.AddRange(InternetAddressList.Parse(myTo));
-                message.Subject = mySubject;
-                BodyBuilder body = new BodyBuilder { TextBody = myBody };
-                if (!string.IsNullOrEmpty(myAttachment))
-                {
-                    body.Attachments.Add(myAttachment);
-                }
-                message.Body = body.ToMessageBody();
-                using (SmtpClient client = new SmtpClient())
-                {
-                    if (mySecurity == (int)SecurityOptions.True_Standard)
-                    {
-                        client.Connect(mySMTP, myPort, true);
-                    }
-                    else
-                    {
-                        client.Connect(mySMTP, myPort, (SecureSocketOptions)mySecurity);
-                    }
-                    if (!string.IsNullOrEmpty(myUser))
-                    {
-                        client.Authenticate(myUser, myPw);
-                    }
-                    client.Send(message);
-                    client.Disconnect(true);
-                }
+                body.Attachments.Add(myAttachment);
             }
-            catch (Exception e1)
+            message.Body = body.ToMessageBody();
+            using (SmtpClient client = new SmtpClient())
             {
-                MessageBox.Show(e1.Message);
+                if (mySecurity == (int)SecurityOptions.True_Standard)
+                {
+                    client.Connect(mySMTP, myPort, true);
+                }
+                else
+                {
+                    client.Connect(mySMTP, myPort, (SecureSocketOptions)mySecurity);
+                }
+                if (!string.IsNullOrEmpty(myUser))
+                {
+                    client.Authenticate(myUser, myPw);
+                }
+                client.Send(message);
+                client.Disconnect(true);
             }
         }        
     }

@@ -226,7 +226,7 @@ namespace lanlafen
 
         private void BT_DelItem_Click(object sender, EventArgs e)
         {
-            if (RowsMarked(Class1.t_DatensatzLoeschen))
+            if (MarkedArticles(Class1.t_DatensatzLoeschen).Count > 0)
             {
                 DeleteArticles(DataGridViewX1.SelectedRows.Cast<DataGridViewRow>().Select(row => ((DataRowView)row.DataBoundItem).Row).ToList(), Class1.t_DatensatzLoeschen);
             }

@@ -24,14 +24,14 @@ namespace lanlafen
             return null;
         }
 
-        /// <summary>The marked article rows in the order of the grid.</summary>
+        /// <summary>The marked article rows in the order of the grid; without one they say so.</summary>
         private List<DataRowView> MarkedArticles(string title)
         {
             List<DataRowView> rows = DataGridViewX1.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index)
                 .Select(r => r.DataBoundItem).OfType<DataRowView>().ToList();
             if (rows.Count == 0)
             {
-                CustomMessageBox.Show(Class1.t_ZuerstArtikelMarkieren, title, MessageBoxButtons.OK, 2);
+                CustomMessageBox.Show(Class1.t_NoMarkedItems, title, MessageBoxButtons.OK, 2);
             }
             return rows;
         }
@@ -300,13 +300,19 @@ namespace lanlafen
             {
                 return;
             }
+            ShowInExplorer(folder, Class1.t_AnzeigenPartlistinExplorer);
+        }
+
+        /// <summary>Shows a folder in the file manager; an error is shown.</summary>
+        internal static void ShowInExplorer(string folder, string title)
+        {
             try
             {
                 Process.Start("explorer.exe", "\"" + folder + "\"");
             }
             catch (Exception ex)
             {
-                CustomMessageBox.Show(folder + "\n\n" + ex.Message, Class1.t_AnzeigenPartlistinExplorer, MessageBoxButtons.OK, 3);
+                CustomMessageBox.Show(folder + "\n\n" + ex.Message, title, MessageBoxButtons.OK, 3);
             }
         }
     }

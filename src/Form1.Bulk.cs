@@ -39,10 +39,17 @@ namespace lanlafen
                 {
                     listFile = _GBDatenFile + "." + Class1.t_FehlmengenListe + _MailAssetCheckFileExtension;
                     new Class_Lib1().RFC4180Writer(DataGridViewX1, listFile, true, ';');
-                    if (gbFlagSendMBMMail)
+                    try
                     {
-                        new Class_Mail10().sendMailMailKit(_MailSMTPserver, _MailFrom, _MailTo, Class1.t_BestandsCheck + ": " + Class1.t_FehlmengenListe,
-                            Class1.t_MailBestandsWarnung, _MailPort, listFile, _MailUser, _MailPw, _MailSecurity);
+                        if (gbFlagSendMBMMail)
+                        {
+                            new Class_Mail10().sendMailMailKit(_MailSMTPserver, _MailFrom, _MailTo, Class1.t_BestandsCheck + ": " + Class1.t_FehlmengenListe,
+                                Class1.t_MailBestandsWarnung, _MailPort, listFile, _MailUser, _MailPw, _MailSecurity);
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        CustomMessageBox.Show(ex.Message, Class1.t_BestandsCheck, MessageBoxButtons.OK, 3);
                     }
                     CustomMessageBox.Show(listFile, Class1.t_FehlmengenListe, MessageBoxButtons.OK, 1);
                 }
@@ -91,12 +98,12 @@ namespace lanlafen
         /// <summary>Stock of the marked rows to 0, with history "ResetValue" and new stock values.</summary>
         private void bti_ResetBestand_Click(object sender, EventArgs e)
         {
-            if (!RowsMarked(bti_ResetBestand.Text)
+            List<DataRowView> rows = MarkedArticles(bti_ResetBestand.Text);
+            if (rows.Count == 0
                 || CustomMessageBox.Show(Class1.t_Vorgangdurchfuehren, bti_ResetBestand.Text, MessageBoxButtons.YesNo, 2) != DialogResult.Yes)
             {
                 return;
             }
-            List<DataRowView> rows = DataGridViewX1.SelectedRows.Cast<DataGridViewRow>().Select(r => (DataRowView)r.DataBoundItem).ToList();
             new Class_ChangeValues().ChangeFx2(bti_ResetBestand.Text, bindingSource1, DataGridViewX1, "StockQty", "0", true);
             RecalcStockValues(rows);
         }
@@ -104,27 +111,16 @@ namespace lanlafen
         /// <summary>TagId1 := ArtNr for the marked rows whose TagId1 is empty.</summary>
         private void buttonItem_SetQRCode_Click(object sender, EventArgs e)
         {
-            if (RowsMarked(buttonItem_SetQRCode.Text)
+            if (MarkedArticles(buttonItem_SetQRCode.Text).Count > 0
                 && CustomMessageBox.Show(Class1.t_SetQRCodeAutomatisch, buttonItem_SetQRCode.Text, MessageBoxButtons.YesNo, 1) == DialogResult.Yes)
             {
                 new Class_ChangeValues().autosetQRCode2Field(buttonItem_SetQRCode.Text, bindingSource1, DataGridViewX1);
             }
         }
 
-        /// <summary>The bulk changes work on the marked rows; without one they say so.</summary>
-        private bool RowsMarked(string headline)
-        {
-            if (DataGridViewX1.SelectedRows.Count > 0)
-            {
-                return true;
-            }
-            CustomMessageBox.Show(Class1.t_NoMarkedItems, headline, MessageBoxButtons.OK, 2);
-            return false;
-        }
-
         private void ChangeText(ButtonItem item, string field)
         {
-            if (!RowsMarked(item.Text))
+            if (MarkedArticles(item.Text).Count == 0)
             {
                 return;
             }
@@ -137,7 +133,7 @@ namespace lanlafen
 
         private void ChangeNumber(ButtonItem item, string field)
         {
-            if (!RowsMarked(item.Text))
+            if (MarkedArticles(item.Text).Count == 0)
             {
                 return;
             }
@@ -156,7 +152,7 @@ namespace lanlafen
 
         private void ChangeFromList(ButtonItem item, string field, IEnumerable entries)
         {
-            if (!RowsMarked(item.Text))
+            if (MarkedArticles(item.Text).Count == 0)
             {
                 return;
             }
@@ -169,7 +165,7 @@ namespace lanlafen
 
         private void ChangeDate(ButtonItem item, string field)
         {
-            if (!RowsMarked(item.Text))
+            if (MarkedArticles(item.Text).Count == 0)
             {
                 return;
             }
@@ -183,7 +179,7 @@ namespace lanlafen
         /// <summary>Check boxes: Ja sets the field, Nein clears it.</summary>
         private void ChangeCheck(ButtonItem item, string field)
         {
-            if (!RowsMarked(item.Text))
+            if (MarkedArticles(item.Text).Count == 0)
             {
                 return;
             }

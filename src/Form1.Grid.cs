@@ -73,7 +73,7 @@ namespace lanlafen
         /// </summary>
         private void ShowRowCount(object sender, ListChangedEventArgs e)
         {
-            labelItemStatus.Text = bindingSource1.Count + " / " + DT_Artikel.Rows.Count;
+            labelItemStatus.Text = bindingSource1.Count + " / " + DT_Artikel.Select().Length;
         }
 
         private void DataGridViewX1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)

@@ -99,7 +99,7 @@ namespace lanlafen
         /// </summary>
         private void bti_ArtGrp_Click(object sender, EventArgs e)
         {
-            if (!RowsMarked(Class1.t_ArtGrp))
+            if (MarkedArticles(Class1.t_ArtGrp).Count == 0)
             {
                 return;
             }

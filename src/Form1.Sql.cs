@@ -32,7 +32,13 @@ namespace lanlafen
             {
                 OpenMode = (int)OpenModeValue.SQL_USRViewer;
             }
-            sql.SQLReadEverything();
+            // Nothing could be read (e.g. a wrong password): the start stops as for an unreadable file.
+            if (!sql.SQLReadTable(SQLTable_Data, DT_Artikel))
+            {
+                OpenMode = (int)OpenModeValue.Nothing;
+                return false;
+            }
+            sql.SQLReadTable(SQLTable_Log, DT_LogFile);
             return true;
         }
 
@@ -43,7 +49,7 @@ namespace lanlafen
 
         private void bti_sqlrefresh_Click(object sender, EventArgs e)
         {
-            new Class_SQL100().SQLReadEverything();
+            ButtonX_SqlRefresh_Click(sender, e);
         }
 
         private void bti_startsqltransfer_Click(object sender, EventArgs e)

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -63,7 +64,10 @@ namespace lanlafen
                 {
                     CustomMessageBox.Show(Class1.t_DemoModeAktiv, "FREE", MessageBoxButtons.OK, 1);
                 }
-                new Form_User().ShowDialog();
+                using (Form_User login = new Form_User())
+                {
+                    login.ShowDialog();
+                }
             }
             labelItem_User.Text = GB_User;
 
@@ -79,6 +83,14 @@ namespace lanlafen
             GroupPanel_Schnellzugriff.Text = Class1.t_Schnellzugriff;
             bindingSource1.ListChanged += ShowRowCount;
             BT_Userverwaltung.Text = Class1.t_Benutzerverwaltung;
+            BT_Datensatz.Text = Class1.t_Datensatz;
+            BT_Markieren.Text = Class1.t_DatensatzMarkieren;
+            BT_MarkAll.Text = Class1.t_AlleMarkieren;
+            BT_DelItem.Text = Class1.t_DatensatzLoeschen;
+            bti_saveas.Text = Class1.t_SpeichernUnter;
+            toolStripMenuItemCopy.Text = Class1.t_DatensatzKopieren;
+            toolStripMenuItemDetails.Text = Class1.t_StammdatenDetails;
+            lbiPartlistInfo0.Text = Class1.t_PARTLIST_EINGABE;
             buttonItem5.Text = "";
 
             bool opened = _GBAutoStartSQLMode ? OpenSqlDatabase() : OpenXmlDatabase(_GBAutoStartXMLFile);
@@ -149,6 +161,9 @@ namespace lanlafen
             _GBDatenFile = Path.GetFullPath(myFile);
             DT_Artikel.Clear();
             DT_LogFile.Clear();
+            // A row of the file without Idx gets none (the clean-up finds it); new rows follow the highest.
+            DataColumn idx = DT_Artikel.Columns["Idx"];
+            idx.AutoIncrement = false;
             try
             {
                 if (File.Exists(_GBDatenFile))
@@ -165,25 +180,29 @@ namespace lanlafen
                 CustomMessageBox.Show(_GBDatenFile + "\n\n" + ex.Message, Class1.t_FILE, MessageBoxButtons.OK, 3);
                 return false;
             }
+            finally
+            {
+                idx.AutoIncrementSeed = DT_Artikel.Rows.Cast<DataRow>().Select(r => r["Idx"] is long i ? i : 0).DefaultIfEmpty().Max() + 1;
+                idx.AutoIncrement = true;
+            }
             DT_Artikel.AcceptChanges();
             DT_LogFile.AcceptChanges();
 
             string lockFile = _GBDatenFile + "~";
-            if (File.Exists(lockFile))
+            OpenMode = (int)(File.Exists(lockFile) ? OpenModeValue.XML_LANViewer : OpenModeValue.XML);
+            if (!LoginUserList())
             {
-                OpenMode = (int)OpenModeValue.XML_LANViewer;
+                return false;
+            }
+            if (OpenMode == (int)OpenModeValue.XML_LANViewer)
+            {
                 if (!_GBSkipUser && CustomMessageBox.Show(Class1.t_LANViewer, Class1.t_FILE, MessageBoxButtons.YesNo, 2) == DialogResult.Yes)
                 {
                     BT_Besitzer_Click(this, EventArgs.Empty);
                 }
             }
-            else
+            else if (OpenMode == (int)OpenModeValue.XML)
             {
-                OpenMode = (int)OpenModeValue.XML;
-                if (!LoginUserList())
-                {
-                    return false;
-                }
                 File.WriteAllText(lockFile, GB_User + ";" + Environment.MachineName + ";" + DateTime.Now.ToString());
                 _lockFile = lockFile;
                 if (isNew || !File.Exists(_GBDatenFile))

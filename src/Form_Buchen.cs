@@ -136,7 +136,7 @@ namespace lanlafen
 				string text = System.IO.Path.GetDirectoryName(Form1._GBDatenFile) + "\\Bilder\\" + class_Lib.ParseValueDRV(this._DRV1Zeile, "Picture1");
 				if (System.IO.File.Exists(text))
 				{
-					this.PictureBox1.Image = System.Drawing.Image.FromFile(text);
+					this.PictureBox1.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(text)));
 					this.PictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 					this.PictureBox1.Enabled = true;
 				}

@@ -19,7 +19,6 @@ namespace lanlafen
     {
         private readonly long _idx;
         private readonly string _artNr;
-        private readonly bool _flag;
         /// <summary>The article table, positioned on this article (label printing reads Current).</summary>
         private readonly BindingSource _bsArt = new BindingSource();
         private readonly BindingSource _bsLog = new BindingSource();
@@ -29,7 +28,6 @@ namespace lanlafen
         {
             _idx = idx;
             _artNr = artNr;
-            _flag = flag;
             InitializeComponent();
         }
 
@@ -567,13 +565,7 @@ namespace lanlafen
                 CustomMessageBox.Show(Class1.t_Nichtvorhanden + tbx_homedir.Text, GroupPanel_HomeDir.Text, MessageBoxButtons.OK, 2);
                 return;
             }
-            try
-            {
-                Process.Start("explorer.exe", "\"" + tbx_homedir.Text + "\"");
-            }
-            catch (Exception)
-            {
-            }
+            Form1.ShowInExplorer(tbx_homedir.Text, GroupPanel_HomeDir.Text);
         }
 
         private void tbx_homedir_Click(object sender, EventArgs e)
@@ -612,12 +604,12 @@ namespace lanlafen
         }
 
         /// <summary>
-        /// The log entries of this article, newest first.
+        /// The log entries of this article, newest first (in FREE mode those the history shows).
         /// </summary>
         private void ShowLog()
         {
             _bsLog.DataSource = new DataView(Form1.DT_LogFile);
-            _bsLog.Filter = "IDX = " + _idx;
+            _bsLog.Filter = "IDX = " + _idx + (Form_History.DemoFilter != "" ? " AND " + Form_History.DemoFilter : "");
             _bsLog.Sort = "LIDX DESC";
             dgv_logdetails.DataSource = _bsLog;
             bindingNavigatorEx1_log.BindingSource = _bsLog;

@@ -73,10 +73,12 @@ public class Form_History : Form
         return true;
     }
 
+    /// <summary>In FREE mode the log shows only the last T_DemoMaxHistory days; else "".</summary>
+    internal static string DemoFilter => Form1._FlagDemo ? "DT >= #" + DateTime.Today.AddDays(-Class1.T_DemoMaxHistory).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#" : "";
+
     private void ApplyFilter()
     {
-        string demoFilter = Form1._FlagDemo ? "DT >= #" + DateTime.Today.AddDays(-Class1.T_DemoMaxHistory).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "#" : "";
-        bindingSource1.Filter = string.Join(" AND ", new[] { demoFilter, _periodFilter }.Where(filter => filter != ""));
+        bindingSource1.Filter = string.Join(" AND ", new[] { DemoFilter, _periodFilter }.Where(filter => filter != ""));
         labelX_Filter.Text = bindingSource1.Count + " / " + Form1.DT_LogFile.Rows.Count + "   " + bindingSource1.Filter;
     }
 

@@ -404,13 +404,7 @@ namespace lanlafen
 
         private void btn_ExplorerAutoBackup_Click(object sender, EventArgs e)
         {
-            try
-            {
-                Process.Start("explorer.exe", "\"" + TBx_Autobackupfolder.Text + "\"");
-            }
-            catch (Exception)
-            {
-            }
+            Form1.ShowInExplorer(TBx_Autobackupfolder.Text, btn_ExplorerAutoBackup.Text);
         }
 
         private void btn_showPw_CheckedChanged(object sender, EventArgs e)

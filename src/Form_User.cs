@@ -34,7 +34,10 @@ namespace lanlafen
 		void ButtonX1_Click(object sender, EventArgs e)
 		{
 			// The name is copied to Form1.GB_User only on OK; ESC closes with Cancel and leaves it
-			// unchanged.
+			// unchanged. Under Mono a click can come through the empty-name message of
+			// TextBoxUser_Leave, so an empty name does not log in.
+			if (String.IsNullOrEmpty(this.TextBoxUser.Text))
+				return;
 			Form1.GB_User = TextBoxUser.Text;
 			this.DialogResult = DialogResult.OK;
 			this.Close();
@@ -68,8 +71,8 @@ namespace lanlafen
 		void TextBoxUser_Leave(object sender, EventArgs e)
 		{
 			// Runs whenever focus leaves the box, so an empty name keeps pulling focus back until
-			// one is entered.
-			if (String.IsNullOrEmpty(this.TextBoxUser.Text))
+			// one is entered. Under Mono it also runs after the dialog has closed: no message then.
+			if (this.Visible && String.IsNullOrEmpty(this.TextBoxUser.Text))
 			{
 				TextBoxUser.BackColor = Color.Red;
 				MessageBox.Show("Bitte einen Usernamen eingeben!","User Name", MessageBoxButtons.OK, MessageBoxIcon.Warning);

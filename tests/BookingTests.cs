@@ -75,18 +75,24 @@ namespace lanlafen.Tests
                     app.Article("A-1", 5m);
                     app.Start();
                     Form1._GBFormDispatachRejectNegativeAsset = true;
-                    app.OnDialog<Form_Buchen>(f =>
+                    try
                     {
-                        TestApp.Get<TextBox>(f, "TextBoxX_Menge").Text = "6";
-                        // Clicked after the answering timer's tick, so that it can answer the refusal.
-                        f.BeginInvoke(new Action(() =>
+                        app.OnDialog<Form_Buchen>(f =>
                         {
-                            TestApp.Click(TestApp.Get<object>(f, "Button_OKExit"));
-                            TestApp.Click(TestApp.Get<object>(f, "ButtonX3"));
-                        }));
-                    });
-                    app.Click("ButtonAbgang");
-                    Form1._GBFormDispatachRejectNegativeAsset = false;
+                            TestApp.Get<TextBox>(f, "TextBoxX_Menge").Text = "6";
+                            // Clicked after the answering timer's tick, so that it can answer the refusal.
+                            f.BeginInvoke(new Action(() =>
+                            {
+                                TestApp.Click(TestApp.Get<object>(f, "Button_OKExit"));
+                                TestApp.Click(TestApp.Get<object>(f, "ButtonX3"));
+                            }));
+                        });
+                        app.Click("ButtonAbgang");
+                    }
+                    finally
+                    {
+                        Form1._GBFormDispatachRejectNegativeAsset = false;
+                    }
                     Assert.Contains("Eingabe zu gross. Bestand nicht vorhanden!", app.Messages);
 
                     app.OnDialog<Form_Buchen>(f => TestApp.Click(TestApp.Get<object>(f, "ButtonX3")));
@@ -126,10 +132,16 @@ namespace lanlafen.Tests
                     app.Article("A-1", 10m);
                     app.Start();
                     Form1.GBFlagInventurDifferenz = true;
-                    app.Mark("A-1");
-                    AnswerBooking(app, "8");
-                    app.Click("ButtonInventur");
-                    Form1.GBFlagInventurDifferenz = false;
+                    try
+                    {
+                        app.Mark("A-1");
+                        AnswerBooking(app, "8");
+                        app.Click("ButtonInventur");
+                    }
+                    finally
+                    {
+                        Form1.GBFlagInventurDifferenz = false;
+                    }
 
                     DataRow log = AssertBooked(app, "A-1", 8m, "Inv", "", 301, "8");
                     Assert.Equal(" Fehlmenge: -2", log["TF1"]);
@@ -197,25 +209,31 @@ namespace lanlafen.Tests
                     app.Article("B-1", 3m, "L3");
                     app.Start();
                     Form1.gbLagerplatzVerwaltung = true;
-                    DataGridView grid = app.Get<DataGridView>("DataGridViewX1");
-                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row == AtLocation("L1")).Cells["ArtNr"];
-                    foreach (string quantity in new[] { "40", "4" })
+                    try
                     {
-                        app.OnDialog<Form_SelectWg>(f =>
+                        DataGridView grid = app.Get<DataGridView>("DataGridViewX1");
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem).Row == AtLocation("L1")).Cells["ArtNr"];
+                        foreach (string quantity in new[] { "40", "4" })
                         {
-                            ListBox targets = TestApp.Get<ListBox>(f, "listBox1");
-                            Assert.Equal(new object[] { "L2 : 0" }, targets.Items.Cast<object>());
-                            targets.SelectedIndex = 0;
-                            TestApp.Click(TestApp.Get<object>(f, "Button_OKExit"));
-                        });
-                        app.OnDialog<Form_InputBoxXXL>(f =>
-                        {
-                            TestApp.Get<TextBox>(f, "textBox1").Text = quantity;
-                            TestApp.Click(TestApp.Get<object>(f, "ButtonX1"));
-                        });
-                        app.Click("toolStripMenuItemLagerplatzverwaltung");
+                            app.OnDialog<Form_SelectWg>(f =>
+                            {
+                                ListBox targets = TestApp.Get<ListBox>(f, "listBox1");
+                                Assert.Equal(new object[] { "L2 : 0" }, targets.Items.Cast<object>());
+                                targets.SelectedIndex = 0;
+                                TestApp.Click(TestApp.Get<object>(f, "Button_OKExit"));
+                            });
+                            app.OnDialog<Form_InputBoxXXL>(f =>
+                            {
+                                TestApp.Get<TextBox>(f, "textBox1").Text = quantity;
+                                TestApp.Click(TestApp.Get<object>(f, "ButtonX1"));
+                            });
+                            app.Click("toolStripMenuItemLagerplatzverwaltung");
+                        }
                     }
-                    Form1.gbLagerplatzVerwaltung = false;
+                    finally
+                    {
+                        Form1.gbLagerplatzVerwaltung = false;
+                    }
 
                     Assert.Contains(Class1.t_Menge_zu_gross, app.Messages);
                     Assert.Equal(6m, (decimal)AtLocation("L1")["StockQty"]);

@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -25,10 +27,8 @@ namespace lanlafen.Tests
                             TestApp.Get<TextBox>(f, "TBButtonAbgang").Text = "Ausgabe X";
                             DataGridView columns = TestApp.Get<DataGridView>(f, "DGVxKonfig");
                             columns.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["ColFeldname"].Value == "ArtNr").Cells["ColHeadertext"].Value = "Teil";
-                            // Without the old ini OK writes it without asking (Mono's own message box
-                            // is not answered by TestApp).
-                            File.Delete(app.DataFile + ".ini");
-                            TestApp.Click(TestApp.Get<Control>(f, "ButtonX2"));
+                            // Clicked after the answering timer's tick, so that it can answer the overwrite question.
+                            f.BeginInvoke(new Action(() => TestApp.Click(TestApp.Get<Control>(f, "ButtonX2"))));
                         });
                         app.Click("BT_Config");
                         Assert.Equal("Ausgabe X", app.Get<Control>("ButtonAbgang").Text);
@@ -65,17 +65,20 @@ namespace lanlafen.Tests
                         Assert.DoesNotContain("gast1", File.ReadAllText(app.DataFile + ".USR"));
                         app.Main.Close();
 
+                        // A file another program holds asks for the password as well.
+                        File.WriteAllText(app.DataFile + "~", "kollege;pc2;01.12.2026");
                         Login(app, "chef", "falsch");
                         Assert.Contains(Class1.t_Passwort_falsch, app.Messages);
                         Assert.Equal((int)OpenModeValue.Nothing, Form1.OpenMode);
                         Assert.True(app.Main.IsDisposed);
-                        Assert.False(File.Exists(app.DataFile + "~"));
+                        File.Delete(app.DataFile + "~");
 
                         Login(app, "gast", "gast1");
                         Assert.Equal((int)OpenModeValue.XML_USRViewer, Form1.OpenMode);
                         Assert.Equal("gast", Form1.GB_User);
                         Assert.Contains(Class1.t_USR_Viewer_Only, app.Messages);
                         Assert.False(app.Get<Control>("GroupPanel_Aktion").Enabled);
+                        Assert.False(File.Exists(app.DataFile + "~"));
                         app.Main.Close();
 
                         Login(app, "chef", "geheim");
@@ -136,25 +139,56 @@ namespace lanlafen.Tests
         }
 
         [Fact]
-        public void CleanUpRepairsRowWithoutArticleNumberOrStock()
+        public void CleanUpRepairsRowWithoutIndexArticleNumberOrStock()
         {
             Ui.Run(() =>
             {
                 using (TestApp app = new TestApp())
                 {
-                    app.Article("A-1", 5m);
-                    DataRow broken = app.Article("A-2", 3m);
-                    broken["ArtNr"] = DBNull.Value;
-                    broken["StockQty"] = DBNull.Value;
-                    long idx = (long)broken["Idx"];
+                    // The first row has no Idx, the second the Idx the table would give next.
+                    DataRow probe = app.Article("P", 0m);
+                    long next = (long)probe["Idx"] + 1;
+                    Form1.DT_Artikel.Rows.Remove(probe);
+                    File.WriteAllText(app.DataFile, "<NewDataSet><artikelsatz><ArtNr>A-0</ArtNr><StockQty>1</StockQty></artikelsatz>"
+                        + "<artikelsatz><Idx>" + next + "</Idx><ArtNr>A-1</ArtNr><StockQty>5</StockQty></artikelsatz>"
+                        + "<artikelsatz><Idx>" + (next + 1) + "</Idx></artikelsatz></NewDataSet>");
                     app.Start();
                     app.Click("buttonItem_Bereinigen");
 
-                    DataRow repaired = Form1.DT_Artikel.Select("Idx = " + idx).Single();
-                    Assert.Equal(idx.ToString(), repaired["ArtNr"]);
+                    Assert.Equal(next, app.Row("A-1")["Idx"]);
+                    Assert.Equal(3, Form1.DT_Artikel.Rows.Cast<DataRow>().Select(r => r["Idx"]).OfType<long>().Distinct().Count());
+                    DataRow repaired = Form1.DT_Artikel.Select("Idx = " + (next + 1)).Single();
+                    Assert.Equal((next + 1).ToString(), repaired["ArtNr"]);
                     Assert.Equal(0m, repaired["StockQty"]);
                     app.Click("buttonItem_Bereinigen");
                     Assert.Contains(Class1.t_KeineFehlergefunden, app.Messages);
+                }
+            });
+        }
+
+        [Fact]
+        public void TestSmtpReportsAFailedSend()
+        {
+            Ui.Run(() =>
+            {
+                using (TestApp app = new TestApp())
+                {
+                    app.Start();
+                    TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
+                    closed.Start();
+                    int port = ((IPEndPoint)closed.LocalEndpoint).Port;
+                    closed.Stop();
+                    using (Form_Settings settings = new Form_Settings(app.Get<DataGridView>("DataGridViewX1")))
+                    {
+                        TestApp.Get<Control>(settings, "tbX_SmtpServer").Text = "127.0.0.1";
+                        TestApp.Get<Control>(settings, "tbX_Port").Text = port.ToString();
+                        TestApp.Get<Control>(settings, "tbX_From").Text = "lager@example.org";
+                        TestApp.Get<Control>(settings, "tbX_To").Text = "einkauf@example.org";
+                        TestApp.Click(TestApp.Get<Control>(settings, "buttonX10"));
+                    }
+
+                    Assert.Single(app.Messages);
+                    Assert.DoesNotContain(Class1.t_SettingsMailBestandswarnungTest, app.Messages.Single());
                 }
             });
         }

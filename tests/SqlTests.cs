@@ -29,10 +29,7 @@ namespace lanlafen.Tests
                     row["ArtGrp"] = "Gruppe 1";
                     row["KEYTAX1"] = "A";
                     app.Start();
-                    using (ClickOkOfMonoMessageBoxes())
-                    {
-                        app.Click("bti_startsqltransfer");
-                    }
+                    app.Click("bti_startsqltransfer");
 
                     Assert.Contains(Class1.t_SQL_Transfer_OK, app.Messages);
                     Assert.Equal((int)OpenModeValue.SQL, Form1.OpenMode);
@@ -98,6 +95,46 @@ namespace lanlafen.Tests
         }
 
         [Fact]
+        public void HistoryReadsThePeriodFromTheServer()
+        {
+            Ui.Run(() =>
+            {
+                using (TestApp app = SqlApp("AutoStartSQLMode: True\n"))
+                {
+                    app.Start();
+                    Sql("INSERT INTO ArtikelLog (LIDX, DT, CD, TF1) VALUES (90, NOW(), 101, 'heute'), (91, NOW() - INTERVAL 40 DAY, 101, 'Vormonat')");
+                    app.OnDialog<Form_HistoryZeitraum>(z => TestApp.Click(TestApp.Get<ButtonX>(z, "BTX_Today")));
+                    int shown = -1;
+                    app.OnDialog<Form_History>(f =>
+                    {
+                        shown = f.bindingSource1.Count;
+                        f.Close();
+                    });
+                    app.Click("BT_History");
+
+                    Assert.Equal(2, shown);
+                    Assert.Equal("heute", Form1.DT_LogFile.Select("LIDX = 90").Single()["TF1"]);
+                    Assert.Empty(Form1.DT_LogFile.Select("LIDX = 91"));
+                }
+            });
+        }
+
+        [Fact]
+        public void WrongPasswordStopsTheStart()
+        {
+            Ui.Run(() =>
+            {
+                using (TestApp app = SqlApp("AutoStartSQLMode: True\n", "falsch"))
+                {
+                    app.Start();
+                    Assert.Single(app.Messages, m => m.Contains("Access denied"));
+                    Assert.Equal((int)OpenModeValue.Nothing, Form1.OpenMode);
+                    Assert.True(app.Main.IsDisposed);
+                }
+            });
+        }
+
+        [Fact]
         public void SettingsDeleteAllSqlDataEmptiesTheTablesOnlyAfterConfirmation()
         {
             Ui.Run(() =>
@@ -124,38 +161,21 @@ namespace lanlafen.Tests
         /// A program whose master ini names an SQL ini on the test database (user and password asked
         /// at the prompts), with empty tables.
         /// </summary>
-        private static TestApp SqlApp(string masterIniLines)
+        private static TestApp SqlApp(string masterIniLines, string password = "lanlafen")
         {
-            TestApp app = new TestApp(masterIniLines + "FileSQLConnectionString: " + SqlIni + "\n");
+            TestApp app = new TestApp(masterIniLines + "SQLDateFormatEN: True\nFileSQLConnectionString: " + SqlIni + "\n");
             File.WriteAllText(SqlIni, "SQL_Connection: Server=localhost;Database=lanlafen;User=uuuu;Password=????\nSQL_SharedFolder: " + app.Folder + "\n");
-            for (int i = 0; i < 2; i++)
+            foreach (string answer in new[] { "lanlafen", password })
             {
                 app.OnDialog<Form_InputBox20>(box =>
                 {
-                    box.TextBoxX1.Text = "lanlafen";
+                    box.TextBoxX1.Text = answer;
                     TestApp.Click(TestApp.Get<ButtonX>(box, "ButtonX1"));
                 });
             }
             Sql("DELETE FROM ArtikelDaten");
             Sql("DELETE FROM ArtikelLog");
             return app;
-        }
-
-        /// <summary>
-        /// Mono's own message box (MessageBox.Show) closes only when its OK button is clicked.
-        /// </summary>
-        private static Timer ClickOkOfMonoMessageBoxes()
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                {
-                    box.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
-                }
-            };
-            timer.Start();
-            return timer;
         }
 
         private static object Sql(string statement)
