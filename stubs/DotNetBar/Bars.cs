@@ -12,6 +12,15 @@ namespace DevComponents.DotNetBar
     public class Bar : ToolStrip, ISupportInitialize
     {
         public Bar() { Dock = DockStyle.None; AutoSize = false; GripStyle = ToolStripGripStyle.Hidden; }
+
+        // The designer stores the size DotNetBar gave the bar around its items: a lone button (the
+        // on-screen keyboard's) takes the whole bar, not just the width of its caption.
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            if (Items.Count == 1 && Items[0] is ButtonItem item) { item.AutoSize = false; item.Size = DisplayRectangle.Size; }
+            base.OnLayout(e);
+        }
+
         public void BeginInit() { }
         public void EndInit() { }
 

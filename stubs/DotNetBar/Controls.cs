@@ -24,6 +24,7 @@ namespace DevComponents.DotNetBar
     {
         ContextMenuStrip popup;
         bool isChecked;
+        bool hideText;   // while Mono paints a button too low for its caption
 
         public ToolStripItemCollection SubItems => (popup ??= new ContextMenuStrip()).Items;
         public event EventHandler PopupOpen;
@@ -38,8 +39,21 @@ namespace DevComponents.DotNetBar
         // A button whose only caption is a symbol shows a short fallback caption.
         public override string Text
         {
-            get => string.IsNullOrEmpty(base.Text) && Image == null && !string.IsNullOrEmpty(Symbol) ? "…" : base.Text;
+            get => hideText ? "" : string.IsNullOrEmpty(base.Text) && Image == null && !string.IsNullOrEmpty(Symbol) ? "…" : base.Text;
             set => base.Text = value;
+        }
+
+        // Mono's button leaves out a caption higher than the button less 4 px each side: such a
+        // caption is drawn here instead, centred.
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            string text = Text;
+            hideText = text.Length > 0 && ClientSize.Height - 8 < TextRenderer.MeasureText(text, Font).Height;
+            base.OnPaint(e);
+            if (!hideText) return;
+            hideText = false;
+            TextRenderer.DrawText(e.Graphics, text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.NoClipping);
         }
 
         protected override void OnClick(EventArgs e)

@@ -5,6 +5,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.Editors;
@@ -134,8 +135,8 @@ namespace DevComponents.DotNetBar.Controls
 
         public TextBoxX()
         {
-            ButtonCustom.Changed = () => custom = Sync(ButtonCustom, custom, (s, e) => ButtonCustomClick?.Invoke(this, e));
-            ButtonCustom2.Changed = () => custom2 = Sync(ButtonCustom2, custom2, (s, e) => ButtonCustom2Click?.Invoke(this, e));
+            ButtonCustom.Changed = () => Sync(ButtonCustom, ref custom, (s, e) => ButtonCustomClick?.Invoke(this, e));
+            ButtonCustom2.Changed = () => Sync(ButtonCustom2, ref custom2, (s, e) => ButtonCustom2Click?.Invoke(this, e));
             watermark.MouseDown += (s, e) => Focus();
             Controls.Add(watermark);
         }
@@ -149,7 +150,7 @@ namespace DevComponents.DotNetBar.Controls
         void ShowWatermark() => watermark.Visible = TextLength == 0 && watermark.Text.Length > 0;
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); ShowWatermark(); }
 
-        Label Sync(InputButtonSettings settings, Label button, EventHandler click)
+        void Sync(InputButtonSettings settings, ref Label button, EventHandler click)
         {
             if (button == null && settings.Visible)
             {
@@ -164,7 +165,17 @@ namespace DevComponents.DotNetBar.Controls
                 button.Width = string.IsNullOrEmpty(settings.Text) ? 22 : TextRenderer.MeasureText(settings.Text, button.Font).Width + 10;
                 button.Visible = settings.Visible;
             }
-            return button;
+            KeepTextClear();
+        }
+
+        // Mono's text box has no margins to set (EM_SETMARGINS): the right margin of its document
+        // keeps the text clear of the buttons.
+        void KeepTextClear()
+        {
+            int width = (ButtonCustom.Visible ? custom.Width : 0) + (ButtonCustom2.Visible ? custom2.Width : 0);
+            object document = typeof(TextBoxBase).GetField("document", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this);
+            document?.GetType().GetField("right_margin", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(document, 2 + width);
+            typeof(TextBoxBase).GetMethod("CalculateDocument", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(this, null);
         }
 
         public ElementStyle Border { get; } = new ElementStyle();

@@ -35,11 +35,12 @@ namespace DevComponents.DotNetBar
         public event DotNetBarManager.PopupOpenEventHandler PopupOpen;
         public void RaiseClick() => PerformClick();
         public string Tooltip { get => ToolTipText; set => ToolTipText = value; }
-        // A button whose only caption is a symbol shows a short fallback caption.
+        // A button whose only caption is a symbol shows a short fallback caption (stored: Mono lays
+        // out and draws the stored text).
         public override string Text
         {
-            get => string.IsNullOrEmpty(base.Text) && Image == null && !string.IsNullOrEmpty(Symbol) ? "…" : base.Text;
-            set => base.Text = value;
+            get => base.Text;
+            set => base.Text = string.IsNullOrEmpty(value) && Image == null && !string.IsNullOrEmpty(Symbol) ? "…" : value;
         }
 
         public bool AutoExpandOnClick { get; set; }

@@ -70,12 +70,12 @@ namespace DevComponents.DotNetBar
     public class RibbonControl : Panel
     {
         readonly TabHost host;
-        readonly ToolStrip quickToolbar = new ToolStrip { Dock = DockStyle.Top, GripStyle = ToolStripGripStyle.Hidden };
+        // The quick-access strip sits at the right end of the tab row, so the panels keep their height.
+        readonly ToolStrip quickToolbar = new ToolStrip { Dock = DockStyle.None, Anchor = AnchorStyles.Top | AnchorStyles.Right, GripStyle = ToolStripGripStyle.Hidden };
 
         public RibbonControl()
         {
             host = new TabHost(this, item => (item as RibbonTabItem)?.Panel);
-            ControlAdded += (s, e) => quickToolbar.SendToBack();
             Controls.Add(quickToolbar);
         }
 
@@ -87,6 +87,7 @@ namespace DevComponents.DotNetBar
         {
             base.OnCreateControl();
             quickToolbar.Visible = quickToolbar.Items.Cast<ToolStripItem>().Any(i => i.Available);
+            quickToolbar.Location = new Point(ClientSize.Width - quickToolbar.Width, 0);
         }
 
         public ElementStyle BackgroundStyle { get; } = new ElementStyle();
