@@ -251,6 +251,19 @@ namespace lanlafen.Tests
             });
         }
 
+        /// <summary>Types the values into the cells of the editor's line, one after the other, as the user does.</summary>
+        private static void TypeLine(DataGridView grid, int line, params string[] values)
+        {
+            for (int i = 0; i < values.Length; i++)
+            {
+                grid.CurrentCell = grid.Rows[line].Cells[i];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = values[i];
+                grid.NotifyCurrentCellDirty(true);
+                grid.EndEdit();
+            }
+        }
+
         [Fact]
         public void PartListEditedInTheEditorIsBookedWithGoodsOut()
         {
@@ -261,12 +274,17 @@ namespace lanlafen.Tests
                     app.Article("P-1", 5m);
                     app.Article("K-1", 20m);
                     app.Article("K-2", 3m);
+                    app.Article("K-3", 7m);
                     app.Start();
                     app.Mark("P-1");
                     app.OnDialog<Form_PartlistEdit>(f =>
                     {
-                        Form1.DT_PartList.Rows.Add("K-1", "2", "-", "+");
-                        Form1.DT_PartList.Rows.Add("K-2", "1", "+", "-");
+                        DataGridView grid = TestApp.Get<DataGridView>(f, "dataGridView1");
+                        TypeLine(grid, 0, "K-1", "2", "-", "+");
+                        TypeLine(grid, 1, "K-2", "1", "+", "-");
+                        TypeLine(grid, 2, "K-3", "1", "-", "");
+                        // The third line changed: 3 pieces.
+                        TypeLine(grid, 2, "K-3", "3");
                         TestApp.Click(TestApp.Get<object>(f, "Button_OKExit"));
                     });
                     app.Click("btiPartlistEdit");
@@ -282,10 +300,12 @@ namespace lanlafen.Tests
                     });
                     app.Click("ButtonAbgang");
 
+                    Assert.DoesNotContain(app.Messages, m => m.StartsWith("Fehlerhafter Artikel"));
                     Assert.Equal(3m, (decimal)app.Row("P-1")["StockQty"]);
                     Assert.Equal(16m, (decimal)app.Row("K-1")["StockQty"]);
                     Assert.Equal(5m, (decimal)app.Row("K-2")["StockQty"]);
-                    Assert.Equal(new[] { "P-1:-2", "K-1:-4" }, app.Log(101).Select(l => l["ANO"] + ":" + l["QT1"]));
+                    Assert.Equal(1m, (decimal)app.Row("K-3")["StockQty"]);
+                    Assert.Equal(new[] { "P-1:-2", "K-1:-4", "K-3:-6" }, app.Log(101).Select(l => l["ANO"] + ":" + l["QT1"]));
                     Assert.Equal("K-2:+2", app.Log(201).Select(l => l["ANO"] + ":" + l["QT1"]).Single());
                 }
             });
