@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -110,53 +111,47 @@ namespace lanlafen
             heading.ShowDialog();
             _printHeading = heading.TextBoxX1.Text;
 
+            DataGridViewColumn[] columns = DGV_Print.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToArray();
             PrintDocument document = new PrintDocument { DocumentName = title };
             document.BeginPrint += (s, args) => _printRow = 0;
-            document.PrintPage += PrintTablePage;
+            document.PrintPage += (s, args) => _printRow = PrintGridPage(args, _printHeading, columns, DGV_Print, _printRow, _PrintingRowHeightArt);
             return document;
         }
 
         /// <summary>
-        /// Draws the heading, the column headers and as many rows of DGV_Print as fit on the page;
-        /// the columns are scaled down together when they are wider than the page. Laid out in
-        /// points, a grid pixel taken as 1/100 inch (0.72 point): Mono's PostScript printer
-        /// graphics place text in points whatever the page unit, so only there do text and lines
-        /// agree.
+        /// One page of a grid printed as a table, the article table's and the history's alike:
+        /// the heading, the column headers and, from row next on, the grid's rows as far as they
+        /// fit (at least one), rowHeight high each, an image cell's picture drawn into its box;
+        /// the columns are scaled down together when they are wider than the page. Returns the
+        /// row the next page starts with.
         /// </summary>
-        private void PrintTablePage(object sender, PrintPageEventArgs e)
+        internal static int PrintGridPage(PrintPageEventArgs e, string heading, IList<DataGridViewColumn> columns, DataGridView grid, int next, int rowHeight)
         {
-            e.Graphics.PageUnit = GraphicsUnit.Point;
-            RectangleF page = new RectangleF(e.MarginBounds.X * 0.72f, e.MarginBounds.Y * 0.72f, e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
-            Font font = DGV_Print.DefaultCellStyle.Font;
-            DataGridViewColumn[] columns = DGV_Print.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToArray();
-            float scale = Math.Min(0.72f, page.Width / Math.Max(1, columns.Sum(c => c.Width)));
-            StringFormat format = new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter };
-            float y = page.Top;
-            using (Font headingFont = new Font(font.FontFamily, font.Size * 1.5f, FontStyle.Bold))
+            float scale = Math.Min(1f, e.MarginBounds.Width / (float)Math.Max(1, columns.Sum(c => c.Width)));
+            float y = e.MarginBounds.Top;
+            int first = next;
+            using (Font font = new Font(FontFamily.GenericSansSerif, 8f))
             using (Font bold = new Font(font, FontStyle.Bold))
             {
-                e.Graphics.DrawString(_printHeading, headingFont, Brushes.Black, page.Left, y);
-                y += headingFont.GetHeight(e.Graphics) * 1.5f;
-                PrintTableLine(e.Graphics, columns.Select(c => c.HeaderText).ToArray(), columns, scale, page.Left, y, DGV_Print.ColumnHeadersHeight * 0.72f, bold, format);
-            }
-            y += DGV_Print.ColumnHeadersHeight * 0.72f;
-            for (int rowsOnPage = 0; _printRow < DGV_Print.Rows.Count; _printRow++, rowsOnPage++)
-            {
-                DataGridViewRow row = DGV_Print.Rows[_printRow];
-                if (rowsOnPage > 0 && y + row.Height * 0.72f > page.Bottom)
+                float line = bold.GetHeight(e.Graphics) * 1.5f;
+                e.Graphics.DrawString(heading, bold, Brushes.Black, e.MarginBounds.Left, y);
+                PrintGridLine(e.Graphics, columns.Select(c => (object)c.HeaderText).ToArray(), columns, scale, e.MarginBounds.Left, y += line, line, bold);
+                for (y += line; next < grid.Rows.Count && (next == first || y + rowHeight <= e.MarginBounds.Bottom); next++, y += rowHeight)
                 {
-                    e.HasMorePages = true;
-                    return;
+                    DataGridViewRow row = grid.Rows[next];
+                    object[] cells = columns.Select(c => row.Cells[c.Index]).Select(cell => cell is DataGridViewImageCell ? cell.Value : cell.FormattedValue).ToArray();
+                    PrintGridLine(e.Graphics, cells, columns, scale, e.MarginBounds.Left, y, rowHeight, font);
                 }
-                object[] cells = columns.Select(c => row.Cells[c.Index]).Select(cell => cell is DataGridViewImageCell ? cell.Value : cell.FormattedValue).ToArray();
-                PrintTableLine(e.Graphics, cells, columns, scale, page.Left, y, row.Height * 0.72f, font, format);
-                y += row.Height * 0.72f;
             }
+            e.HasMorePages = next < grid.Rows.Count;
+            return next;
         }
 
-        private static void PrintTableLine(Graphics graphics, object[] cells, DataGridViewColumn[] columns, float scale, float x, float y, float height, Font font, StringFormat format)
+        private static readonly StringFormat OneLine = new StringFormat(StringFormatFlags.NoWrap) { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter };
+
+        private static void PrintGridLine(Graphics graphics, object[] cells, IList<DataGridViewColumn> columns, float scale, float x, float y, float height, Font font)
         {
-            for (int i = 0; i < columns.Length; i++)
+            for (int i = 0; i < columns.Count; i++)
             {
                 RectangleF cell = new RectangleF(x, y, columns[i].Width * scale, height);
                 if (cells[i] is Image image)
@@ -165,7 +160,7 @@ namespace lanlafen
                 }
                 else
                 {
-                    graphics.DrawString(Convert.ToString(cells[i]), font, Brushes.Black, RectangleF.Inflate(cell, -2, 0), format);
+                    graphics.DrawString(Convert.ToString(cells[i]), font, Brushes.Black, RectangleF.Inflate(cell, -2, 0), OneLine);
                 }
                 graphics.DrawRectangle(Pens.Gray, cell.X, cell.Y, cell.Width, cell.Height);
                 x += cell.Width;

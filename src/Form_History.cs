@@ -151,45 +151,8 @@ public class Form_History : Form
     {
         PrintDocument document = new PrintDocument { DocumentName = Text };
         document.BeginPrint += (sender, e) => _printRow = 0;
-        document.PrintPage += HistoryDocument_PrintPage;
+        document.PrintPage += (sender, e) => _printRow = Form1.PrintGridPage(e, Form1._PrintHistoryHeaderLine != "" ? Form1._PrintHistoryHeaderLine : Text, PrintColumns(), _logGrid, _printRow, Form1._PrintingRowHeightLog);
         return document;
-    }
-
-    /// <summary>
-    /// One page: the header line, the column headers, then the shown rows as far as they fit.
-    /// </summary>
-    private void HistoryDocument_PrintPage(object sender, PrintPageEventArgs e)
-    {
-        List<DataGridViewColumn> columns = PrintColumns();
-        float scale = (float)e.MarginBounds.Width / columns.Sum(column => column.Width);
-        int rowHeight = Form1._PrintingRowHeightLog;
-        float y = e.MarginBounds.Top;
-        using Font font = new Font(FontFamily.GenericSansSerif, 8f);
-        using Font bold = new Font(font, FontStyle.Bold);
-        e.Graphics.DrawString(Form1._PrintHistoryHeaderLine != "" ? Form1._PrintHistoryHeaderLine : Text, bold, Brushes.Black, e.MarginBounds.Left, y);
-        y += rowHeight;
-        PrintLine(e, columns, column => column.HeaderText, bold, y, scale);
-        y += rowHeight;
-        e.Graphics.DrawLine(Pens.Black, e.MarginBounds.Left, y - 2, e.MarginBounds.Right, y - 2);
-        while (_printRow < bindingSource1.Count && y + rowHeight <= e.MarginBounds.Bottom)
-        {
-            DataRowView drv = (DataRowView)bindingSource1[_printRow++];
-            PrintLine(e, columns, column => Convert.ToString(drv[column.DataPropertyName]), font, y, scale);
-            y += rowHeight;
-        }
-        e.HasMorePages = _printRow < bindingSource1.Count;
-    }
-
-    private static readonly StringFormat OneLine = new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter };
-
-    private static void PrintLine(PrintPageEventArgs e, List<DataGridViewColumn> columns, Func<DataGridViewColumn, string> text, Font font, float y, float scale)
-    {
-        float x = e.MarginBounds.Left;
-        foreach (DataGridViewColumn column in columns)
-        {
-            e.Graphics.DrawString(text(column), font, Brushes.Black, new RectangleF(x, y, column.Width * scale, Form1._PrintingRowHeightLog), OneLine);
-            x += column.Width * scale;
-        }
     }
 
     private void InitializeComponent()
