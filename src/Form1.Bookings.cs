@@ -170,8 +170,8 @@ namespace lanlafen
         }
 
         /// <summary>
-        /// The data sources of the external-data module, kept beside the data file; the wizard
-        /// adds sources to them.
+        /// The external-data module window: data sources, export, import and booking of the
+        /// booking lines from handhelds and terminals.
         /// </summary>
         private void ButtonExterneDaten_Click(object sender, EventArgs e)
         {
@@ -180,22 +180,8 @@ namespace lanlafen
                 CustomMessageBox.Show(Class1.t_ModulNichtInstalliert, GB_PELLERIXExterneDaten.xText, MessageBoxButtons.OK, 1);
                 return;
             }
-            DataTable sources = new DataTable("datenquelle");
-            sources.Columns.Add("Aktiv", typeof(bool));
-            foreach (string column in new[] { "GerName", "Transferart", "IP", "Datei", "User", "PW" })
-            {
-                sources.Columns.Add(column, typeof(string));
-            }
-            string file = _GBDatenFile + ".CONFED.xml";
-            if (File.Exists(file))
-            {
-                sources.ReadXml(file);
-            }
-            Form_ExterneDatenWizzard wizard = new Form_ExterneDatenWizzard { _BS1 = new BindingSource { DataSource = sources } };
-            if (wizard.ShowDialog() == DialogResult.OK)
-            {
-                sources.WriteXml(file);
-            }
+            new Form_ExterneDaten(DataGridViewX1, MaxItemsReached).ShowDialog();
+            DataGridViewX1_SelectionChanged(this, EventArgs.Empty);
         }
 
         /// <summary>The folder "Partlist" beside the data file; made when it is missing.</summary>

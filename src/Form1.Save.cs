@@ -31,6 +31,11 @@ namespace lanlafen
             {
                 fileSave.SaveConfigValues("ALL", _GBDatenFile, false);
             }
+            if (_ExtDataAutoSaveArtikelTXT)
+            {
+                // The article list for the handhelds, as the external-data export writes it.
+                new Class_Lib1().RFC4180Writer(DataGridViewX1, _ExtDataAutoSaveArtikelTXTFile, true, Class1.vbSemikolon);
+            }
         }
 
         private void BT_Save_Click(object sender, EventArgs e)

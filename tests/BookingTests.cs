@@ -310,7 +310,7 @@ namespace lanlafen.Tests
         }
 
         [Fact]
-        public void ExternalDataSourcesFromTheWizardAreKeptBesideTheDataFile()
+        public void ExternalDataWithoutItsModuleIsRefused()
         {
             Ui.Run(() =>
             {
@@ -322,17 +322,6 @@ namespace lanlafen.Tests
                     app.Click("ButtonExterneDaten");
                     Form1.GB_PELLERIXExterneDaten.xEnable = true;
                     Assert.Contains(Class1.t_ModulNichtInstalliert, app.Messages);
-
-                    app.OnDialog<Form_ExterneDatenWizzard>(f =>
-                    {
-                        TestApp.Get<TextBox>(f, "TextBoxX3").Text = app.Folder;
-                        TestApp.Click(TestApp.Get<object>(f, "ButtonX3"));
-                    });
-                    app.Click("ButtonExterneDaten");
-
-                    DataSet saved = new DataSet();
-                    saved.ReadXml(app.DataFile + ".CONFED.xml");
-                    Assert.Equal(new[] { "Lokal Export CSV", "Lokal Import CSV" }, saved.Tables[0].Rows.Cast<DataRow>().Select(r => (string)r["Transferart"]));
                 }
             });
         }
