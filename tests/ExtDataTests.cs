@@ -3,8 +3,6 @@ using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -124,10 +122,7 @@ namespace lanlafen.Tests
                 using (TestApp app = new TestApp())
                 {
                     string root = Directory.CreateDirectory(Path.Combine(app.Folder, "ftp")).FullName;
-                    TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-                    free.Start();
-                    int port = ((IPEndPoint)free.LocalEndpoint).Port;
-                    free.Stop();
+                    Process ftp = TestApp.FtpServer(root, "xml", "xml", out int port);
                     DataTable bookings = new DataTable("buchung");
                     bookings.Columns.Add("ArtNr");
                     bookings.Columns.Add("Menge");
@@ -136,12 +131,8 @@ namespace lanlafen.Tests
                     string host = "127.0.0.1:" + port;
                     Sources(app, new[] { "Export", "FTP Export CSV", host, "artikel.txt", "xml", "xml" },
                         new[] { "Import", "FTP Import XML", host, "savedata.xml", "xml", "xml" });
-                    Process ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p {port} -u xml -P xml -w -d \"{root}\"") { UseShellExecute = false });
                     try
                     {
-                        for (DateTime end = DateTime.Now.AddSeconds(10); !Connects(port) && DateTime.Now < end; System.Threading.Thread.Sleep(100))
-                        {
-                        }
                         app.Article("A100", 10m);
                         app.Start();
                         string[] imported = null;
@@ -163,19 +154,6 @@ namespace lanlafen.Tests
                     }
                 }
             });
-        }
-
-        private static bool Connects(int port)
-        {
-            try
-            {
-                new TcpClient("127.0.0.1", port).Close();
-                return true;
-            }
-            catch (SocketException)
-            {
-                return false;
-            }
         }
     }
 }

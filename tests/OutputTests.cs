@@ -4,8 +4,6 @@ using System.Diagnostics;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -196,10 +194,7 @@ namespace lanlafen.Tests
                 using (TestApp app = new TestApp())
                 {
                     string root = Directory.CreateDirectory(Path.Combine(app.Folder, "ftp")).FullName;
-                    TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-                    free.Start();
-                    int port = ((IPEndPoint)free.LocalEndpoint).Port;
-                    free.Stop();
+                    Process ftp = TestApp.FtpServer(root, "lager", "geheim", out int port);
                     string hosts = Path.Combine(Application.UserAppDataPath, "webviewer.ini.xml");
                     DataSet hostList = new DataSet();
                     DataTable table = hostList.Tables.Add("WebHosts");
@@ -208,11 +203,9 @@ namespace lanlafen.Tests
                         table.Columns.Add(column);
                     }
                     table.Rows.Add("Test", "127.0.0.1:" + port, "lager", "geheim", "http://127.0.0.1/");
-                    hostList.WriteXml(hosts);
-                    Process ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p {port} -u lager -P geheim -w -d \"{root}\"") { UseShellExecute = false });
                     try
                     {
-                        WaitForPort(port);
+                        hostList.WriteXml(hosts);
                         app.Article("A-1", 5m);
                         app.Article("A-2", 7m);
                         app.Start();
@@ -272,21 +265,6 @@ namespace lanlafen.Tests
             object owner = dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
             ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner)).Text = file;
             ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner)).PerformClick();
-        }
-
-        private static void WaitForPort(int port)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(10); ; System.Threading.Thread.Sleep(100))
-            {
-                try
-                {
-                    new TcpClient("127.0.0.1", port).Close();
-                    return;
-                }
-                catch (SocketException) when (DateTime.Now < end)
-                {
-                }
-            }
         }
     }
 }

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -174,10 +172,7 @@ namespace lanlafen.Tests
                 using (TestApp app = new TestApp())
                 {
                     app.Start();
-                    TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
-                    closed.Start();
-                    int port = ((IPEndPoint)closed.LocalEndpoint).Port;
-                    closed.Stop();
+                    int port = TestApp.FreePort();
                     using (Form_Settings settings = new Form_Settings(app.Get<DataGridView>("DataGridViewX1")))
                     {
                         TestApp.Get<Control>(settings, "tbX_SmtpServer").Text = "127.0.0.1";

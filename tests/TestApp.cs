@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -173,6 +176,37 @@ namespace lanlafen.Tests
             else
             {
                 handled.Remove(form);
+            }
+        }
+
+        /// <summary>A port of 127.0.0.1 that nothing listens on.</summary>
+        public static int FreePort()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            return port;
+        }
+
+        /// <summary>
+        /// A local FTP server (Debian's python3-pyftpdlib) on a free port of 127.0.0.1 that serves
+        /// root to the user; the caller kills it.
+        /// </summary>
+        public static Process FtpServer(string root, string user, string password, out int port)
+        {
+            port = FreePort();
+            Process ftp = Process.Start(new ProcessStartInfo("/usr/bin/python3", $"-m pyftpdlib -i 127.0.0.1 -p {port} -u {user} -P {password} -w -d \"{root}\"") { UseShellExecute = false });
+            for (DateTime end = DateTime.Now.AddSeconds(10); ; System.Threading.Thread.Sleep(100))
+            {
+                try
+                {
+                    new TcpClient("127.0.0.1", port).Close();
+                    return ftp;
+                }
+                catch (SocketException) when (DateTime.Now < end)
+                {
+                }
             }
         }
 
