@@ -93,13 +93,14 @@ public class Form_ExterneDaten : Form
             return;
         }
         Log(e.Action == DataRowAction.Add ? "externaldata4" : "externaldata5", LineText(e.Row));
-        SetInfo(e.Row, FindArticle(e.Row) == null ? Class1.t_Nichtvorhanden : "");
+        ShowUnknown(e.Row);
     }
 
-    private void SetInfo(DataRow line, string info)
+    /// <summary>A line whose article is not in the table says so in its Info.</summary>
+    private void ShowUnknown(DataRow line)
     {
         _quiet = true;
-        line["Info"] = info;
+        line["Info"] = FindArticle(line) == null ? Class1.t_Nichtvorhanden : "";
         _quiet = false;
     }
 
@@ -243,7 +244,7 @@ public class Form_ExterneDaten : Form
         }
         foreach (DataRow line in Lines.Select())
         {
-            SetInfo(line, FindArticle(line) == null ? Class1.t_Nichtvorhanden : "");
+            ShowUnknown(line);
         }
         ShowResult(Class1.t_EXTERNE_DATEN_BEARBEITEN + ": " + Lines.Select().Length, faults);
     }
