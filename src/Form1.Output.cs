@@ -114,7 +114,7 @@ namespace lanlafen
             DataGridViewColumn[] columns = DGV_Print.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToArray();
             PrintDocument document = new PrintDocument { DocumentName = title };
             document.BeginPrint += (s, args) => _printRow = 0;
-            document.PrintPage += (s, args) => _printRow = PrintGridPage(args, _printHeading, columns, DGV_Print, _printRow, _PrintingRowHeightArt);
+            document.PrintPage += (s, args) => _printRow = PrintGridPage(args, document.PrintController.IsPreview, _printHeading, columns, DGV_Print, _printRow, _PrintingRowHeightArt);
             return document;
         }
 
@@ -123,24 +123,32 @@ namespace lanlafen
         /// the heading, the column headers and, from row next on, the grid's rows as far as they
         /// fit (at least one), rowHeight high each, an image cell's picture drawn into its box;
         /// the columns are scaled down together when they are wider than the page. Returns the
-        /// row the next page starts with.
+        /// row the next page starts with. Mono's PostScript printer graphics place text in points
+        /// whatever the page unit, its preview in the page unit: a printed page is laid out in
+        /// points (a grid pixel taken as 1/100 inch, 0.72 point), a preview in the page's own units.
         /// </summary>
-        internal static int PrintGridPage(PrintPageEventArgs e, string heading, IList<DataGridViewColumn> columns, DataGridView grid, int next, int rowHeight)
+        internal static int PrintGridPage(PrintPageEventArgs e, bool preview, string heading, IList<DataGridViewColumn> columns, DataGridView grid, int next, int rowHeight)
         {
-            float scale = Math.Min(1f, e.MarginBounds.Width / (float)Math.Max(1, columns.Sum(c => c.Width)));
-            float y = e.MarginBounds.Top;
+            float unit = preview ? 1f : 0.72f;
+            if (!preview)
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+            }
+            RectangleF page = new RectangleF(e.MarginBounds.X * unit, e.MarginBounds.Y * unit, e.MarginBounds.Width * unit, e.MarginBounds.Height * unit);
+            float scale = Math.Min(unit, page.Width / Math.Max(1, columns.Sum(c => c.Width)));
+            float y = page.Top;
             int first = next;
             using (Font font = new Font(FontFamily.GenericSansSerif, 8f))
             using (Font bold = new Font(font, FontStyle.Bold))
             {
                 float line = bold.GetHeight(e.Graphics) * 1.5f;
-                e.Graphics.DrawString(heading, bold, Brushes.Black, e.MarginBounds.Left, y);
-                PrintGridLine(e.Graphics, columns.Select(c => (object)c.HeaderText).ToArray(), columns, scale, e.MarginBounds.Left, y += line, line, bold);
-                for (y += line; next < grid.Rows.Count && (next == first || y + rowHeight <= e.MarginBounds.Bottom); next++, y += rowHeight)
+                e.Graphics.DrawString(heading, bold, Brushes.Black, page.Left, y);
+                PrintGridLine(e.Graphics, columns.Select(c => (object)c.HeaderText).ToArray(), columns, scale, page.Left, y += line, line, bold);
+                for (y += line; next < grid.Rows.Count && (next == first || y + rowHeight * unit <= page.Bottom); next++, y += rowHeight * unit)
                 {
                     DataGridViewRow row = grid.Rows[next];
                     object[] cells = columns.Select(c => row.Cells[c.Index]).Select(cell => cell is DataGridViewImageCell ? cell.Value : cell.FormattedValue).ToArray();
-                    PrintGridLine(e.Graphics, cells, columns, scale, e.MarginBounds.Left, y, rowHeight, font);
+                    PrintGridLine(e.Graphics, cells, columns, scale, page.Left, y, rowHeight * unit, font);
                 }
             }
             e.HasMorePages = next < grid.Rows.Count;

@@ -153,7 +153,7 @@ public class Form_History : Form
     {
         PrintDocument document = new PrintDocument { DocumentName = Text };
         document.BeginPrint += (sender, e) => _printRow = 0;
-        document.PrintPage += (sender, e) => _printRow = Form1.PrintGridPage(e, Form1._PrintHistoryHeaderLine != "" ? Form1._PrintHistoryHeaderLine : Text, PrintColumns(), _logGrid, _printRow, Form1._PrintingRowHeightLog);
+        document.PrintPage += (sender, e) => _printRow = Form1.PrintGridPage(e, document.PrintController.IsPreview, Form1._PrintHistoryHeaderLine != "" ? Form1._PrintHistoryHeaderLine : Text, PrintColumns(), _logGrid, _printRow, Form1._PrintingRowHeightLog);
         return document;
     }
 
