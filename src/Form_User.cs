@@ -72,6 +72,14 @@ namespace lanlafen
 		{
 			// Runs whenever focus leaves the box, so an empty name keeps pulling focus back until
 			// one is entered. Under Mono it also runs after the dialog has closed: no message then.
+			// The check waits until the focus change is over (Mono loops on a message shown inside
+			// it), and shows nothing when that change was the dialog closing (ESC).
+			if (this.Visible)
+				BeginInvoke(new MethodInvoker(CheckUserName));
+		}
+		
+		void CheckUserName()
+		{
 			if (this.Visible && String.IsNullOrEmpty(this.TextBoxUser.Text))
 			{
 				TextBoxUser.BackColor = Color.Red;
