@@ -75,9 +75,9 @@ public class Form_ExterneDaten : Form
         InitializeComponent();
     }
 
-    private static void Log(string typ, string text)
+    private static void Log(string typ, string text, DateTime? time = null)
     {
-        new Class_History(Form1.GB_User, DateTime.Now).UpdateHistorieStatus(typ, -1, "", "", "", "", "", text);
+        new Class_History(Form1.GB_User, time ?? DateTime.Now).UpdateHistorieStatus(typ, -1, "", "", "", "", "", text);
     }
 
     private static string LineText(DataRow line)
@@ -292,7 +292,7 @@ public class Form_ExterneDaten : Form
         {
             return;
         }
-        Log("externaldata00", "");
+        Log("externaldata00", "", now);
         Class_Buchen booking = new Class_Buchen();
         bool full = false;
         _quiet = true;

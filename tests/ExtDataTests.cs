@@ -73,7 +73,7 @@ namespace lanlafen.Tests
                     Assert.Equal(8m, (decimal)app.Row("A200")["StockQty"]);
                     Assert.Equal(new[] { "+4", "+3" }, app.Log(201).Select(r => (string)r["QT1"]));
                     Assert.Single(app.Log(952));
-                    Assert.Single(app.Log(950));
+                    Assert.Equal(app.Log(201)[0]["DT"], Assert.Single(app.Log(950))["DT"]);
                     Assert.Contains(app.Messages, m => m.Contains(Class1.t_STIMMEN_DATUMZEIT));
                     DataSet saved = new DataSet();
                     saved.ReadXml(app.DataFile + ".CONFED.xml");
