@@ -311,8 +311,9 @@ namespace lanlafen
             DataGridViewX1.RowsDefaultCellStyle.BackColor = _ColorRowBackgroundDefault;
             DataGridViewX1.AlternatingRowsDefaultCellStyle.BackColor = _ColorRowBackgroundAlternative;
             DataGridViewX1.Columns["ArtNr"].DefaultCellStyle.BackColor = _ColorColumnArtNoBackground;
-            DataGridViewX1.ReadOnly = GBTableReadOnly || OpenMode == (int)OpenModeValue.XML_LANViewer
+            bool viewer = OpenMode == (int)OpenModeValue.XML_LANViewer
                 || OpenMode == (int)OpenModeValue.XML_USRViewer || OpenMode == (int)OpenModeValue.SQL_USRViewer;
+            DataGridViewX1.ReadOnly = GBTableReadOnly || viewer;
             DGV_Log.RowsDefaultCellStyle.BackColor = _ColorRowHistoryBackgroundDefault;
             DGV_Log.AlternatingRowsDefaultCellStyle.BackColor = _ColorRowHistoryBackgroundAlternative;
             try
@@ -328,8 +329,8 @@ namespace lanlafen
             Text = Path.GetFileName(_GBDatenFile) + " - Lager " + Class1.t_Version;
             LBL_OpenMode.Text = ((OpenModeValue)OpenMode).ToString();
             LabelRWExclusive.Visible = OpenMode == (int)OpenModeValue.XML;
-            LabelLanViewer.Visible = OpenMode == (int)OpenModeValue.XML_LANViewer
-                || OpenMode == (int)OpenModeValue.XML_USRViewer || OpenMode == (int)OpenModeValue.SQL_USRViewer;
+            LabelLanViewer.Visible = viewer;
+            LabelLanViewer.Text = viewer ? "Viewer ON" : "Viewer OFF";
             checkBox_sqlmode.Checked = OpenMode == (int)OpenModeValue.SQL || OpenMode == (int)OpenModeValue.SQL_USRViewer;
             PanelEx_Sql.Visible = checkBox_sqlmode.Checked;
             CheckBox_AutoSave.Checked = GBFlagAutoSaveActive;

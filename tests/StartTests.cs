@@ -68,6 +68,7 @@ namespace lanlafen.Tests
 
                     Assert.Equal((int)OpenModeValue.XML_LANViewer, Form1.OpenMode);
                     Assert.True(app.Get<Control>("LabelLanViewer").Visible);
+                    Assert.Equal("Viewer ON", app.Get<Control>("LabelLanViewer").Text);
                     Assert.False(app.Get<Control>("GroupPanel_Aktion").Enabled);
                     app.Row("A-1")["ArtText"] = "Geändert";
                     app.Click("BT_Save");
