@@ -28,8 +28,7 @@ namespace lanlafen
                 return;
             }
             bool Looping = true;
-            // On any failure the error is shown and the write is retried at once, so a lasting
-            // error such as a read-only path repeats the message without end.
+            // On any failure the error is shown and the save is abandoned.
             while (Looping == true)
             {
                 try
@@ -55,7 +54,7 @@ namespace lanlafen
                     textWriter.WriteEndDocument();
                     textWriter.Flush();
                     // A failure before Close leaves the writer open, which can keep the file
-                    // locked for the retry.
+                    // locked for the next save.
                     textWriter.Close();
                     // no error
                     Looping = false;
@@ -70,7 +69,7 @@ namespace lanlafen
                                             + ex.Message
                                            , "ERROR Save XML Files"
                                            , MessageBoxButtons.OK , 3);
-                    Looping = true;
+                    Looping = false;
                 }
             }
         }
