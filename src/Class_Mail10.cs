@@ -25,9 +25,9 @@ namespace lanlafen
             // needs a std mail-client
             try
             {
-                // Parts are not URL-encoded, so spaces, '&' or '?' in subject or body break the
-                // link. Server, sender, port and credentials are not used here.
-                System.Diagnostics.Process.Start("mailto:" + myTo + "?subject=" + mySubject + "&body=" + myBody + "&Attach=" + myAttachment);
+                // Subject and body are URL-encoded so spaces, '&' or '?' keep the
+                // link intact. Server, sender, port and credentials are not used here.
+                System.Diagnostics.Process.Start("mailto:" + myTo + "?subject=" + Uri.EscapeDataString(mySubject) + "&body=" + Uri.EscapeDataString(myBody) + "&Attach=" + myAttachment);
             }
             catch (Exception e1)
             {
