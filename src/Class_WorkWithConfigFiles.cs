@@ -514,10 +514,10 @@ namespace lanlafen
                                 Form1.GBFlagAutoSaveActive = bool.Parse(strValue.Trim(' '));
                                 break;
                             case "AutoSaveTime":
-                                // The text must be a whole number. SaveINIValues writes the
-                                // decimal with ToString, so a fractional value such as "2.5" makes
-                                // int.Parse throw, and the rest of the file is then skipped.
-                                Form1.GBAutoSaveValue = (decimal)int.Parse(strValue.Trim(' '));
+                                // SaveINIValues writes the decimal with ToString in the current
+                                // culture, and it is read back the same way, so fractional
+                                // values such as "2.5" reload too.
+                                Form1.GBAutoSaveValue = decimal.Parse(strValue.Trim(' '));
                                 break;
                             case "AutoBackup":
                                 Form1.GBFlagAutoBackupActive = bool.Parse(strValue.Trim(' '));
@@ -776,8 +776,7 @@ namespace lanlafen
             myFileStreamOut.WriteLine("WarningNegativeAsset: " + Form1.FlagWarningNegativeBestand.ToString()); // Flag Warning bei Unterdeckung
             myFileStreamOut.WriteLine("MultiEANAllowed: {0}", Form1.GBMultiEANFlag.ToString());
             myFileStreamOut.WriteLine("AutoSave: " + Form1.GBFlagAutoSaveActive.ToString());
-            // GBAutoSaveValue is a decimal, but the loader reads it with int.Parse, so only whole
-            // values reload.
+            // GBAutoSaveValue is a decimal, and the loader reads it back with decimal.Parse.
             myFileStreamOut.WriteLine("AutoSaveTime: " + Form1.GBAutoSaveValue.ToString());
             myFileStreamOut.WriteLine("AutoBackup: " + Form1.GBFlagAutoBackupActive.ToString());
             myFileStreamOut.WriteLine("AutoBackupFolder: " + Form1.GBAutoBackupFolder);
