@@ -203,12 +203,13 @@ namespace lanlafen
     }
 
     /// <summary>
-    /// The quarter handlers have no Checked test, so unchecking one quarter also rewrites the
-    /// filters; with radio behaviour the newly checked quarter fires afterwards and wins only if
-    /// its event comes second.
+    /// The quarter handlers ignore the uncheck half of a radio switch, so only the newly checked
+    /// quarter writes the filters regardless of event order.
     /// </summary>
     private void cbQ1_CheckedChanged(object sender, EventArgs e)
     {
+      if (!(sender as DevComponents.DotNetBar.Controls.CheckBoxX).Checked)
+        return;
       string str = DateTime.Today.Year.ToString();
       // Quarter bounds are fixed text for the current calendar year: Q1 01.01.-31.03., Q2
       // 01.04.-30.06., Q3 01.07.-30.09., Q4 01.10.-31.12.
@@ -218,6 +219,8 @@ namespace lanlafen
 
     private void cbQ2_CheckedChanged(object sender, EventArgs e)
     {
+      if (!(sender as DevComponents.DotNetBar.Controls.CheckBoxX).Checked)
+        return;
       string str = DateTime.Today.Year.ToString();
       this.xFilterDate = "(DT >= '01.04." + str + " 00:00' AND DT <= '30.06." + str + " 23:59')";
       this.xFilterDateEN = "(DT >= '" + str + "-04-01 00:00' AND DT <= '" + str + "-06-30 23:59')";
@@ -225,6 +228,8 @@ namespace lanlafen
 
     private void cbQ3_CheckedChanged(object sender, EventArgs e)
     {
+      if (!(sender as DevComponents.DotNetBar.Controls.CheckBoxX).Checked)
+        return;
       string str = DateTime.Today.Year.ToString();
       this.xFilterDate = "(DT >= '01.07." + str + " 00:00' AND DT <= '30.09." + str + " 23:59')";
       this.xFilterDateEN = "(DT >= '" + str + "-07-01 00:00' AND DT <= '" + str + "-09-30 23:59')";
@@ -232,6 +237,8 @@ namespace lanlafen
 
     private void cbQ4_CheckedChanged(object sender, EventArgs e)
     {
+      if (!(sender as DevComponents.DotNetBar.Controls.CheckBoxX).Checked)
+        return;
       string str = DateTime.Today.Year.ToString();
       this.xFilterDate = "(DT >= '01.10." + str + " 00:00' AND DT <= '31.12." + str + " 23:59')";
       this.xFilterDateEN = "(DT >= '" + str + "-10-01 00:00' AND DT <= '" + str + "-12-31 23:59')";
