@@ -250,6 +250,7 @@ namespace lanlafen
 			else if (!File.Exists(_FileBonTemplate))
 			{
 				MessageBox.Show("Bon Template File not found: \r\n\n" + _FileBonTemplate, "#50002 ERROR! Can not start app", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				_DemoExitFlag = true;
 				Close();
 			}
 			else
@@ -276,8 +277,8 @@ namespace lanlafen
 
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			// A demo exit closes before anything is set up, so no journal line or counter is
-			// written.
+			// A demo or missing-template exit closes before anything is set up, so no journal
+			// line or counter is written.
 			if (!_DemoExitFlag)
 			{
 				if (CheckBox_BonActive.Checked)
@@ -431,13 +432,13 @@ namespace lanlafen
 		private void buttonX_Ok_Click(object sender, EventArgs e)
 		{
 			DataRowView dataRowView = (DataRowView)bindingSource1.AddNew();
-			dataRowView["Qty"] = tbx_Menge.Text;
+			dataRowView["Qty"] = decimal.TryParse(tbx_Menge.Text, out decimal qty) ? qty : decimal.Zero;
 			dataRowView["ArtNr"] = tbx_ArtNr.Text;
 			dataRowView["ArtText"] = tbx_ArtText.Text;
 			decimal num = (decimal)doubleInput_preis.Value;
 			dataRowView["PR1"] = num;
-			// A quantity that does not parse counts as 0, so the row total is 0 while the raw text
-			// is still stored and booked.
+			// A quantity that does not parse counts as 0, so the row quantity and total are 0 while
+			// the raw text is still booked.
 			decimal.TryParse(tbx_Menge.Text, out decimal result);
 			decimal num2 = num * result;
 			dataRowView["SUM1"] = num2;
