@@ -173,10 +173,11 @@ namespace lanlafen
                         if (RadioButtonReplace.Checked)
                             myParseValue_DRV = myParseValue_DRV.Replace("\n", " ");
 
-                        // setze Text in "..."
-                        if (RadioButtonHochkomma.Checked)
-                            myParseValue_DRV = "\"" + myParseValue_DRV + "\"";
                     }
+
+                    // setze Text in "..."
+                    if ((RadioButtonHochkomma.Checked && myParseValue_DRV.IndexOf("\n") >= 0) || myParseValue_DRV.IndexOf(xDelimiter) >= 0 || myParseValue_DRV.IndexOf('"') >= 0)
+                        myParseValue_DRV = "\"" + myParseValue_DRV.Replace("\"", "\"\"") + "\"";
 
                     myLine += myParseValue_DRV + xDelimiter.ToString();
                 }
