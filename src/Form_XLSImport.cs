@@ -695,7 +695,18 @@ namespace lanlafen
 
             // Read as Windows-1252, so UTF-8 input with special characters shows garbled
             // characters.
-            using (TextFieldParser parser = new TextFieldParser(myFile, Encoding.GetEncoding(1252)))
+            TextFieldParser parser;
+            try
+            {
+                parser = new TextFieldParser(myFile, Encoding.GetEncoding(1252));
+            }
+            catch (IOException ex)
+            {
+                CustomMessageBox.Show(ex.Message, "#200522.1200 ERROR", MessageBoxButtons.OK, 3);
+                LabelItem_Status.Text = "Data ERROR!";
+                return;
+            }
+            using (parser)
             {
 
                 parser.TextFieldType = FieldType.Delimited;
@@ -965,6 +976,7 @@ namespace lanlafen
                 tmpSpalteName = DT1.Columns[Counter].ColumnName;
                 PutValueAdv2Adv(drv1, tmpSpalteName, newRV, tmpSpalteName);
             }
+            newRV.EndEdit();
 
             if (Form1.OpenMode == 5)
             {
