@@ -299,8 +299,8 @@ namespace lanlafen
         }
 
         /// <summary>
-        /// Writes the grid as delimited text; despite the name, fields are not quoted, so a value
-        /// containing the delimiter shifts the columns of that line.
+        /// Writes the grid as delimited text; a value containing the delimiter or a quote is quoted,
+        /// its quotes doubled.
         /// </summary>
         public void RFC4180Writer(DataGridView myDGV, string myFile, bool WriteHeader, char myDelim)
         {
@@ -338,6 +338,10 @@ namespace lanlafen
                         if (strHelper.IndexOf("\r") >= 0)
                         {
                             strHelper = strHelper.Replace("\r", " ");
+                        }
+                        if (strHelper.IndexOf(myDelim) >= 0 || strHelper.IndexOf('"') >= 0)
+                        {
+                            strHelper = "\"" + strHelper.Replace("\"", "\"\"") + "\"";
                         }
                         strLine = strLine + strHelper + myDelim.ToString();
                     }
@@ -384,6 +388,10 @@ namespace lanlafen
                         if (strHelper.IndexOf("\r") >= 0)
                         {
                             strHelper = strHelper.Replace("\r", " ");
+                        }
+                        if (strHelper.IndexOf(myDelim) >= 0 || strHelper.IndexOf('"') >= 0)
+                        {
+                            strHelper = "\"" + strHelper.Replace("\"", "\"\"") + "\"";
                         }
                         strLine = strLine + strHelper + myDelim.ToString();
                     }
