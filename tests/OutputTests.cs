@@ -92,7 +92,7 @@ namespace lanlafen.Tests
             {
                 using (TestApp app = new TestApp())
                 {
-                    app.Article("A-1", 5m, "R1");
+                    app.Article("A-1", 5m, "R1")["ArtText"] = "Schraube; \"M4\"";
                     app.Article("A-2", 7m, "R2");
                     app.Start();
                     DataGridView grid = app.Get<DataGridView>("DataGridViewX1");
@@ -106,6 +106,22 @@ namespace lanlafen.Tests
                     Assert.Equal("A-2", lines[2][grid.Columns["ArtNr"].Index]);
                     Assert.Equal("R2", lines[2][grid.Columns["StorageLocation"].Index]);
                     Assert.Equal("7", lines[2][grid.Columns["StockQty"].Index]);
+                    string quoted = "\"Schraube; \"\"M4\"\"\"";
+                    Assert.Contains(quoted, File.ReadAllText(csv));
+
+                    string custom = Path.Combine(app.Folder, "custom.csv");
+                    app.OnDialog<Form_XLSExport>(f => Later(f, () =>
+                    {
+                        foreach (DataGridViewRow row in TestApp.Get<DataGridView>(f, "dgvKonfig").Rows)
+                        {
+                            row.Cells["ColExport"].Value = new[] { "ArtNr", "ArtText" }.Contains((string)row.Cells["ColFeldname"].Value);
+                        }
+                        app.OnDialog<Form>(d => SaveAs(d, custom));
+                        TestApp.Click(TestApp.Get<object>(f, "BT_ExportSelected"));
+                        f.Close();
+                    }));
+                    app.Click("btnXLSExportCustom");
+                    Assert.Contains(quoted, File.ReadAllText(custom));
 
                     string xml = Path.Combine(app.Folder, "export.xml");
                     app.Get<BindingSource>("bindingSource1").Filter = "ArtNr = 'A-2'";
@@ -134,6 +150,8 @@ namespace lanlafen.Tests
                     app.OnDialog<Form_Toast>(f => f.Close());
                     app.OnDialog<Form_XLSImport>(f => Later(f, () =>
                     {
+                        TestApp.Get<Control>(f, "cb_ImportFileName").Text = Path.Combine(app.Folder, "fehlt.csv");
+                        TestApp.Click(f.BT_OpenImport);
                         Import(f, import, "ButtonX_Import");
                         TestApp.Click(TestApp.Get<object>(f, "btn_Reset"));
                         Import(f, update, "btnChange");
@@ -147,6 +165,7 @@ namespace lanlafen.Tests
                     Assert.Equal("Lieferant 7", app.Row("A-1")["Supplier"]);
                     Assert.Equal(3, Form1.DT_Artikel.Rows.Count);
                     Assert.Contains("Art Import OK! 2 Items", app.Messages);
+                    Assert.Contains(app.Messages, m => m.Contains("fehlt.csv"));
                 }
             });
         }

@@ -56,6 +56,35 @@ namespace lanlafen.Tests
         }
 
         [Fact]
+        public void SaveThatCannotWriteShowsTheErrorOnceAndGivesUp()
+        {
+            Ui.Run(() =>
+            {
+                using (TestApp app = new TestApp())
+                {
+                    app.Article("A-1", 5m);
+                    app.Start();
+                    File.Delete(app.DataFile);
+                    Directory.CreateDirectory(app.DataFile);
+                    // Were the write retried, the second message clears the way, so that the test ends.
+                    Timer clear = new Timer { Interval = 50 };
+                    clear.Tick += (sender, e) =>
+                    {
+                        if (app.Messages.Count > 1 && Directory.Exists(app.DataFile))
+                        {
+                            Directory.Delete(app.DataFile);
+                        }
+                    };
+                    clear.Start();
+                    app.Click("BT_Save");
+                    clear.Dispose();
+
+                    Assert.Single(app.Messages, m => m.Contains("#0100"));
+                }
+            });
+        }
+
+        [Fact]
         public void FileHeldByAnotherProgramOpensReadOnly()
         {
             Ui.Run(() =>
