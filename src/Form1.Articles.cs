@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace lanlafen
 {
     /// <summary>
-    /// New, details, duplicate, delete and mark article records (jobs J8-J11).
+    /// New, details, duplicate, delete and mark article records.
     /// </summary>
     public partial class Form1 : Form
     {

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 namespace lanlafen
 {
     /// <summary>
-    /// Bookings, part lists, point of sale, external data and program (jobs J13-J22).
+    /// Bookings, part lists, point of sale, external data and program.
     /// </summary>
     public partial class Form1 : Form
     {

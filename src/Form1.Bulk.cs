@@ -9,7 +9,7 @@ using DevComponents.DotNetBar;
 namespace lanlafen
 {
     /// <summary>
-    /// Changing a field of the marked records, stock values and stock check (jobs J7, J12).
+    /// Changing a field of the marked records, stock values and stock check.
     /// </summary>
     public partial class Form1 : Form
     {

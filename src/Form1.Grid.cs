@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace lanlafen
 {
     /// <summary>
-    /// The article grid and its navigator (job J4).
+    /// The article grid and its navigator.
     /// </summary>
     public partial class Form1 : Form
     {

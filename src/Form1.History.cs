@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace lanlafen
 {
     /// <summary>
-    /// The booking history (job J23).
+    /// The booking history.
     /// </summary>
     public partial class Form1 : Form
     {

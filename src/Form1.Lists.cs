@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace lanlafen
 {
     /// <summary>
-    /// Lists, text templates and storage-location management (jobs J24, J25).
+    /// Lists, text templates and storage-location management.
     /// </summary>
     public partial class Form1 : Form
     {

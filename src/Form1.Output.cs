@@ -10,7 +10,7 @@ using System.Windows.Forms;
 namespace lanlafen
 {
     /// <summary>
-    /// Printing the table, labels, export, import and web viewer (jobs J26-J29).
+    /// Printing the table, labels, export, import and web viewer.
     /// </summary>
     public partial class Form1 : Form
     {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace lanlafen
 {
     /// <summary>
-    /// Save, save as, backup, auto-save and exit (job J2).
+    /// Save, save as, backup, auto-save and exit.
     /// </summary>
     public partial class Form1 : Form
     {

@@ -9,7 +9,7 @@ using DevComponents.DotNetBar;
 namespace lanlafen
 {
     /// <summary>
-    /// Quick search and grid filters (jobs J5, J6).
+    /// Quick search and grid filters.
     /// </summary>
     public partial class Form1 : Form
     {

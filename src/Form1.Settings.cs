@@ -10,7 +10,7 @@ using System.Windows.Forms;
 namespace lanlafen
 {
     /// <summary>
-    /// Settings, users, record locks, maintenance and help (jobs J31-J35).
+    /// Settings, users, record locks, maintenance and help.
     /// </summary>
     public partial class Form1 : Form
     {

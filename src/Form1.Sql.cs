@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace lanlafen
 {
     /// <summary>
-    /// SQL mode (job J30).
+    /// SQL mode.
     /// </summary>
     public partial class Form1 : Form
     {

@@ -10,7 +10,7 @@ using DevComponents.DotNetBar;
 namespace lanlafen
 {
     /// <summary>
-    /// The start of the main window (job J1) and the lock of an XML data file (J3).
+    /// The start of the main window and the lock of an XML data file.
     /// </summary>
     public partial class Form1 : Form
     {

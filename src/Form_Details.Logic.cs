@@ -11,7 +11,7 @@ using DevComponents.Editors.DateTimeAdv;
 namespace lanlafen
 {
     /// <summary>
-    /// The details window of one article (job J9): every field of the row on its tabs, saved back
+    /// The details window of one article: every field of the row on its tabs, saved back
     /// to the row when the window closes; bookings, label, article number, picture, home folder
     /// and the article's history.
     /// </summary>

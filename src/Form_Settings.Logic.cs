@@ -8,7 +8,7 @@ using System.Windows.Forms;
 namespace lanlafen
 {
     /// <summary>
-    /// The settings window: taking its values back, defaults and its buttons (job J31).
+    /// The settings window: taking its values back, defaults and its buttons.
     /// </summary>
     public partial class Form_Settings : Form
     {

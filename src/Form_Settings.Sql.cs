@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace lanlafen
 {
     /// <summary>
-    /// The SQL buttons of the settings window (job J30).
+    /// The SQL buttons of the settings window.
     /// </summary>
     public partial class Form_Settings : Form
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace lanlafen.Tests
 {
     /// <summary>
-    /// New, details, duplicate, another location, delete (jobs J8-J11).
+    /// New, details, duplicate, another location, delete.
     /// </summary>
     public class ArticleTests
     {

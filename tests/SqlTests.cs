@@ -10,8 +10,8 @@ using Xunit;
 namespace lanlafen.Tests
 {
     /// <summary>
-    /// SQL mode on the local MariaDB that .ci/setup-mariadb prepares (job J30 and the writes of the
-    /// other jobs in SQL mode).
+    /// SQL mode on the local MariaDB that .ci/setup-mariadb prepares, and the writes of the other
+    /// jobs in SQL mode.
     /// </summary>
     public class SqlTests
     {
