@@ -26,7 +26,7 @@ namespace lanlafen
 
             NewBS1.DataSource = new DataView(Form1.DS1.Tables["artikelsatz"]);
 
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 //before add new item, read all. SQL-Table to DS1
                 ClassSQL1.SQLReadEverything();
@@ -55,7 +55,7 @@ namespace lanlafen
             drv1.EndEdit();
             NewBS1.EndEdit();
 
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 //write to SQL-Table
                 if (xtype == "base")

@@ -21,7 +21,7 @@ namespace lanlafen
                 }
                 CurrentAdv.EndEdit();
 
-                if (Form1.OpenMode == 5)
+                if (Form1.OpenMode == (int)OpenModeValue.SQL)
                 {
                     Class_SQL100 ClassSQL1 = new Class_SQL100();
                     ClassSQL1.SQLUpdateItem_Lagerort(CurrentAdv);
@@ -45,7 +45,7 @@ namespace lanlafen
         public bool AbgangBuchen(DataRowView CurrentAdv, string xwert, string user, DateTime DateTime1, string Vorgang, string myIdKst = "")
         {
             Class_SQL100 SQLClass1 = new Class_SQL100();
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 //1. read other time Stock anmd location from SQL-DB (BOOT-Line)
                 SQLClass1.SQLReadItem_BestanduLagerort(Form1.SQLTable_Data, Convert.ToString(CurrentAdv["Idx"]));
@@ -93,7 +93,7 @@ namespace lanlafen
             Class_Lib1 ClassLib1 = new Class_Lib1();
             ClassLib1.CalculateLagerWert(CurrentAdv);
 
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 //write actual time stamp with backup (commit)
                 SQLClass1.SQLUpdate_DynamicValues(CurrentAdv);
@@ -109,7 +109,7 @@ namespace lanlafen
         {
 
             Class_SQL100 SQLClass1 = new Class_SQL100();
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 //1. read other time Stock anmd location from SQL-DB (BOOT-Line)
                 SQLClass1.SQLReadItem_BestanduLagerort(Form1.SQLTable_Data, Convert.ToString(CurrentAdv["Idx"]));
@@ -132,7 +132,7 @@ namespace lanlafen
             Class_Lib1 ClassLib1 = new Class_Lib1();
             ClassLib1.CalculateLagerWert(CurrentAdv);
 
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 //write actual time stamp with backup (commit)
                 SQLClass1.SQLUpdate_DynamicValues(CurrentAdv);
@@ -149,7 +149,7 @@ namespace lanlafen
         {
 
             Class_SQL100 SQLClass1 = new Class_SQL100();
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 //1. read other time Stock anmd location from SQL-DB (BOOT-Line)
                 SQLClass1.SQLReadItem_BestanduLagerort(Form1.SQLTable_Data, Convert.ToString(CurrentAdv["Idx"]));
@@ -229,7 +229,7 @@ namespace lanlafen
             Class_Lib1 ClassLib1 = new Class_Lib1();
             ClassLib1.CalculateLagerWert(CurrentAdv);
 
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 //write actual time stamp with backup (commit)
                 SQLClass1.SQLUpdate_DynamicValues(CurrentAdv);
@@ -254,7 +254,7 @@ namespace lanlafen
             CurrentAdv["Ord_T1"] = Vorgang;
             CurrentAdv.EndEdit();
 
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 //write actual time stamp with backup (commit)
                 Class_SQL100 SQLClass1 = new Class_SQL100();

@@ -60,7 +60,7 @@ namespace lanlafen
                     ClassHistory1.UpdateHistorie2("ResetValue", CurrentAdv, "0", "", "");
                 }
 
-                if (Form1.OpenMode == 5)
+                if (Form1.OpenMode == (int)OpenModeValue.SQL)
                 {
                     SQLClass1.SQLUpdateItem_FieldxwNull(idx1, myField, myValue);
                 }
@@ -100,7 +100,7 @@ namespace lanlafen
                 CurrentAdv[myField] = myValue;
                 CurrentAdv.EndEdit();
 
-                if (Form1.OpenMode == 5)
+                if (Form1.OpenMode == (int)OpenModeValue.SQL)
                 {
                     SQLClass1.SQLUpdateItem_Fieldx(idx1, myField, myValue);
                 }
@@ -150,7 +150,7 @@ namespace lanlafen
                 }
                 CurrentAdv.EndEdit();
 
-                if (Form1.OpenMode == 5)
+                if (Form1.OpenMode == (int)OpenModeValue.SQL)
                 {
                     DateTime xx1;
                     System.DateTime.TryParse(myValue,out xx1);
@@ -205,7 +205,7 @@ namespace lanlafen
                     }
                     CurrentAdv.EndEdit();
 
-                    if (Form1.OpenMode == 5)
+                    if (Form1.OpenMode == (int)OpenModeValue.SQL)
                     {
                         SQLClass1.SQLUpdateItem_Fieldx(idx1, "TagId1", artnr1);
                     }

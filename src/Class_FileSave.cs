@@ -20,7 +20,7 @@ namespace lanlafen
         /// </summary>
         private void Do_SaveData2XML(string myFile, DataTable myDT1, bool myVerbose)
         {
-            if (Form1.OpenMode == 2)
+            if (Form1.OpenMode == (int)OpenModeValue.XML_LANViewer)
             {
                 CustomMessageBox.Show
                     ( "LAN Viewer speichert nicht!", "LAN Viewer Mode"

@@ -211,7 +211,7 @@ namespace lanlafen
             FelderStammdatenspeichern(drvNew, xDRV);
             drvNew.EndEdit();
             // In mode 5 the same row is also written to SQL, after it has been committed locally.
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 Class_SQL100 classsql = new Class_SQL100();
                 classsql.Write2SQL_Log(drvNew);
@@ -261,7 +261,7 @@ namespace lanlafen
 
             FelderStammdatenspeichern(drvNew, xDRV);
             drvNew.EndEdit();
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 Class_SQL100 classsql = new Class_SQL100();
                 classsql.Write2SQL_Log(drvNew);
@@ -454,7 +454,7 @@ namespace lanlafen
             }
 
             drvNew.EndEdit();
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 Class_SQL100 classsql = new Class_SQL100();
                 classsql.Write2SQL_Log(drvNew);

@@ -32,7 +32,7 @@ namespace lanlafen
             string vBestST = Convert.ToString(advZu["StorageLocation"]); // lagerplatz nach
             string lagerplFrom = Convert.ToString(advVon["StorageLocation"]);
 
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 // The source is updated and logged before the target, so a failure after this
                 // point leaves only the source side booked.
@@ -49,7 +49,7 @@ namespace lanlafen
             advZu["StockQty"] = nBest;
             cl1.CalculateLagerWert(advZu);
 
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 classsql.SQLUpdateItem_BestandSUM1SUM2((long)advZu["Idx"], nBest, advZu);
             }

@@ -663,7 +663,6 @@ namespace lanlafen
         /// </summary>
         public int GetArtIndex(string myArtNr)
         {
-            var myDCM = Form1.OpenMode;
             BindingSource BSDummy1 = new BindingSource
             {
                 DataSource = new DataView(Form1.DT_Artikel)

@@ -34,7 +34,7 @@ namespace lanlafen
 
             // Only modes 1 and 2 count as an open XML database here. Any other mode stops before
             // the SQL server is touched.
-            if (Form1.OpenMode != 1 && Form1.OpenMode != 2)
+            if (Form1.OpenMode != (int)OpenModeValue.XML && Form1.OpenMode != (int)OpenModeValue.XML_LANViewer)
             {
                 //noch keine XML Datenbank geöffnet. == ERROR
                 CustomMessageBox.Show(@"Diese Funktion kann nur mit XML Dateien verwendet werden!", myHeader, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -60,10 +60,10 @@ namespace lanlafen
                 return 2; // SQL INI ERROR
             }
 
-            // The mode must switch to 5 before the count and the inserts. Write2SQL_Data and
-            // Write2SQL_Log return without writing unless OpenMode is 5. The switch stays in place
+            // The mode must switch to SQL before the count and the inserts. Write2SQL_Data and
+            // Write2SQL_Log return without writing unless in SQL mode. The switch stays in place
             // after this method returns, whatever the outcome.
-            Form1.OpenMode = 5; //MODE SQL
+            Form1.OpenMode = (int)OpenModeValue.SQL;
             // The target data table has to be empty, so a second run cannot add the same Idx
             // values twice. Only the data table is checked, not the log table.
             if (DatabaseSQLCount(Form1.SQLTable_Data) > 0)
@@ -102,7 +102,7 @@ namespace lanlafen
         /// </summary>
         public void DeleteSQLTables() //zum testen
         {
-            if (Form1.OpenMode != 5) return; //MODE SQL
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return;
 
             var myConn = new SqlConnection(Form1.SQLConnectionstringNeu);
             myConn.Open();
@@ -290,12 +290,12 @@ namespace lanlafen
         }
 
         /// <summary>
-        /// Inserts one article row with all columns. It does nothing unless OpenMode is 5. A failed
+        /// Inserts one article row with all columns. It does nothing unless in SQL mode. A failed
         /// insert shows a message and returns, so a bulk transfer continues with the next row.
         /// </summary>
         public void Write2SQL_Data(DataRowView myAdv) // INSERT ITEM DATA DRV
         {
-            if (Form1.OpenMode != 5) return; //MODE SQL
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return;
 
             string myStringsql;
 
@@ -447,7 +447,7 @@ namespace lanlafen
         /// </summary>
         public bool SQLReadTableZeitraum(string mySQLTable, DataTable myDT1, string myTime)
         {
-            if (Form1.OpenMode != 5) return false; // MODE SQL
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return false;
 
             myDT1.Clear();
             var mySqlString = @"Select * from " + mySQLTable + " where " + myTime;
@@ -472,7 +472,7 @@ namespace lanlafen
         /// </summary>
         public void Write2SQL_Log(DataRowView myAdv)
         {
-            if (Form1.OpenMode != 5) return; //MODE SQL
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return;
 
             string myStringsql;
 
@@ -518,7 +518,7 @@ namespace lanlafen
 
         public void SQLUpdate_DataDRV(DataRowView myAdv) // Update Item DataDRV
         {
-            if (Form1.OpenMode != 5) return; // MODE SQL
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return;
 
             var mySqlString = @"UPDATE " + Form1.SQLTable_Data + " " + Form1.SQLUpdateString1 + " WHERE Idx = @Idx";
 
@@ -601,7 +601,7 @@ namespace lanlafen
         /// </summary>
         public void SQLUpdateItem_Lagerort(DataRowView myadv)
         {
-            if (Form1.OpenMode != 5) return; // MODE SQL
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return;
 
             var mySqlString = @"UPDATE " + Form1.SQLTable_Data +
                               @" SET StorageLocation = @StorageLocation, ArtNr = @ArtNr WHERE Idx = @Idx";
@@ -624,7 +624,7 @@ namespace lanlafen
         /// </summary>
         public void SQLUpdate_DynamicValues(DataRowView myadv)
         {
-            if (Form1.OpenMode != 5) return; // MODE SQL
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return;
 
             var mySqlString = @"UPDATE " + Form1.SQLTable_Data +
                               @" SET StockQty = @StockQty, StorageLocation = @StorageLocation, SumPR1 = @SumPR1, SumPR2 = @SumPR2, Apr_DT=@Apr_DT, Apr_US=@Apr_US, Apr_T1=@Apr_T1, Dsp_DT=@Dsp_DT, Dsp_US=@Dsp_US, Dsp_T1=@Dsp_T1, Inv_DT=@Inv_DT, Inv_US=@Inv_US, Inv_T1=@Inv_T1, Ord_DT=@Ord_DT, Ord_US=@Ord_US, Ord_T1=@Ord_T1 WHERE Idx = @Idx";
@@ -662,7 +662,7 @@ namespace lanlafen
         public void SQLUpdateItem_BestandSUM1SUM2(long myId, decimal myBestand, DataRowView myADV)
         {
             //USED IN SQL MODE ONLY
-            if (Form1.OpenMode != 5) return; // MODE SQL
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return;
 
             string mySqlString;
             mySqlString = @"UPDATE " + Form1.SQLTable_Data +
@@ -687,7 +687,7 @@ namespace lanlafen
         /// </summary>
         public void SQLUpdateItem_Fieldx(string myId, string myFieldName, string myFieldValue)
         {
-            if (Form1.OpenMode != 5) return; // MODE SQL
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return;
 
             string mySqlString;
             mySqlString = @"UPDATE " + Form1.SQLTable_Data + @" SET " + myFieldName + @" = @VAR1 WHERE Idx = @Idx";
@@ -710,7 +710,7 @@ namespace lanlafen
         {
             // with empty string into SQLNull
 
-            if (Form1.OpenMode != 5) return; // MODE SQL
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return;
 
             string mySqlString;
             mySqlString = @"UPDATE " + Form1.SQLTable_Data + @" SET " + myFieldName + @" = @VAR1 WHERE Idx = @Idx";
@@ -735,7 +735,7 @@ namespace lanlafen
         public void SQLUpdateItem_Fieldx(string myId, string myFieldName, bool myFieldValue)
         {
             //USED for BOOL
-            if (Form1.OpenMode != 5) return; // MODE SQL
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return;
 
             string mySqlString;
             mySqlString = @"UPDATE " + Form1.SQLTable_Data + @" SET " + myFieldName + @" = @VAR1 WHERE Idx = @Idx";
@@ -758,7 +758,7 @@ namespace lanlafen
         public void SQLUpdateItem_Fieldx(string myId, string myFieldName, DateTime myFieldValue)
         {
             // USED
-            if (Form1.OpenMode != 5) return; // MODE SQL
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return;
 
             string mySqlString;
             mySqlString = @"UPDATE " + Form1.SQLTable_Data + @" SET " + myFieldName + @" = @VAR1 WHERE Idx = @Idx";
@@ -780,7 +780,7 @@ namespace lanlafen
         /// </summary>
         public void SQLReadEverything() // Read All SQL Data
         {
-            if (Form1.OpenMode != 5 && Form1.OpenMode != 6) return;
+            if (Form1.OpenMode != (int)OpenModeValue.SQL && Form1.OpenMode != (int)OpenModeValue.SQL_USRViewer) return;
             SQLReadTable(Form1.SQLTable_Data, Form1.DT_Artikel);
             SQLReadTable(Form1.SQLTable_Log, Form1.DT_LogFile);
         }
@@ -792,7 +792,7 @@ namespace lanlafen
         public bool SQLReadItembyIdx(string myId, string mySQLTable, DataTable myDT1)
         {
             var mFlagSucceeded = false;
-            if (Form1.OpenMode != 5) return mFlagSucceeded;
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return mFlagSucceeded;
             string mySqlString;
             mySqlString = @"Select * from " + mySQLTable + @" WHERE Idx = @Idx";
 
@@ -818,7 +818,7 @@ namespace lanlafen
         /// </summary>
         public bool SQLReadItembyX(string mySelect, DataTable myDT1)
         {
-            if (Form1.OpenMode != 5) return false;
+            if (Form1.OpenMode != (int)OpenModeValue.SQL) return false;
             myDT1.Clear();
             var mySqlDA = new SqlDataAdapter(mySelect, Form1.SQLConnectionstringNeu);
             try

@@ -391,7 +391,7 @@ namespace lanlafen
 				}
 				// In mode 5 the part's article is reloaded from SQL into DT_Artikel before it is
 				// looked up. Single quotes are doubled to stay inside the SQL string literal.
-				if (Form1.OpenMode == 5)
+				if (Form1.OpenMode == (int)OpenModeValue.SQL)
 				{
 					class_SQL.SQLReadItembyX("Select * from " + Form1.SQLTable_Data + " WHERE ArtNr = '" + b.Replace("'", "''") + "'", Form1.DT_Artikel);
 				}
@@ -442,7 +442,7 @@ namespace lanlafen
 				num2++;
 			}
 			// After per-article SQL reloads, all data is read again.
-			if (Form1.OpenMode == 5)
+			if (Form1.OpenMode == (int)OpenModeValue.SQL)
 			{
 				class_SQL.SQLReadEverything();
 			}

@@ -464,9 +464,9 @@ namespace lanlafen
                 return;
             }
 
-            // In OpenMode 5 the article table is read back from SQL after the details run, so
+            // In SQL mode the article table is read back from SQL after the details run, so
             // changes made there show up in the shared DT_Artikel.
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 Class_SQL100 SQL1 = new Class_SQL100();
                 SQL1.SQLReadTable(Form1.SQLTable_Data, Form1.DT_Artikel);

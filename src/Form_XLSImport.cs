@@ -544,9 +544,9 @@ namespace lanlafen
                 // entry read it.
                 newRV.EndEdit();
 
-                // Only OpenMode 5 also writes to SQL. In other modes the new row stays in the
+                // Only SQL mode also writes to SQL. In other modes the new row stays in the
                 // in-memory table.
-                if (Form1.OpenMode == 5)
+                if (Form1.OpenMode == (int)OpenModeValue.SQL)
                 {
 
                     localSQL.Write2SQL_Data(newRV); //#200710.1041
@@ -978,7 +978,7 @@ namespace lanlafen
             }
             newRV.EndEdit();
 
-            if (Form1.OpenMode == 5)
+            if (Form1.OpenMode == (int)OpenModeValue.SQL)
             {
                 localSQL.Write2SQL_Data(newRV);
             }
@@ -1064,7 +1064,7 @@ namespace lanlafen
                         // decides whether it converts or throws.
                         vbdrv[tmpSpalteName] = tmpTypNr ;
                         
-                            if(Form1.OpenMode == 5)
+                            if(Form1.OpenMode == (int)OpenModeValue.SQL)
                             {
                                 localSQL.SQLUpdate_DataDRV(vbdrv);
                             }
