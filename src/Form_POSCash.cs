@@ -354,52 +354,52 @@ namespace lanlafen
 		private Keyboard CreateNumericKeyboard()
 		{
 			Keyboard keyboard = new Keyboard();
-			LinearKeyboardLayout linearKeyboardLayout = new LinearKeyboardLayout();
-			linearKeyboardLayout.AddKey("NumLock", null, "", 10, 10, KeyStyle.Toggled, 1);
-			linearKeyboardLayout.AddKey("BS", "{BS}");
-			linearKeyboardLayout.AddKey("TAB", "{TAB}");
-			linearKeyboardLayout.AddKey("-", "{SUBTRACT}");
-			linearKeyboardLayout.AddLine();
-			linearKeyboardLayout.AddKey("7");
-			linearKeyboardLayout.AddKey("8");
-			linearKeyboardLayout.AddKey("9");
-			linearKeyboardLayout.AddKey("+", "{ADD}", "", 10, 21);
-			linearKeyboardLayout.AddLine();
-			linearKeyboardLayout.AddKey("4");
-			linearKeyboardLayout.AddKey("5");
-			linearKeyboardLayout.AddKey("6");
-			linearKeyboardLayout.AddLine();
-			linearKeyboardLayout.AddKey("1");
-			linearKeyboardLayout.AddKey("2");
-			linearKeyboardLayout.AddKey("3");
-			linearKeyboardLayout.AddKey("Enter", "{ENTER}", "", 10, 21);
-			linearKeyboardLayout.AddLine();
-			linearKeyboardLayout.AddKey("0", null, "", 21, 10);
-			linearKeyboardLayout.AddKey("00");
-			LinearKeyboardLayout linearKeyboardLayout2 = new LinearKeyboardLayout();
-			linearKeyboardLayout2.AddKey("NumLock", null, "", 10, 10, KeyStyle.Normal, 0);
-			linearKeyboardLayout2.AddKey("/", "{DIVIDE}");
-			linearKeyboardLayout2.AddKey("*", "{MULTIPLY}");
-			linearKeyboardLayout2.AddKey("-", "{SUBTRACT}");
-			linearKeyboardLayout2.AddLine();
-			linearKeyboardLayout2.AddKey("Home", "{HOME}");
-			linearKeyboardLayout2.AddKey("Up", "{UP}");
-			linearKeyboardLayout2.AddKey("PgUp", "{PGUP}");
-			linearKeyboardLayout2.AddKey("+", "{ADD}", "", 10, 21);
-			linearKeyboardLayout2.AddLine();
-			linearKeyboardLayout2.AddKey("Left", "{LEFT}");
-			linearKeyboardLayout2.AddKey("");
-			linearKeyboardLayout2.AddKey("Right", "{RIGHT}");
-			linearKeyboardLayout2.AddLine();
-			linearKeyboardLayout2.AddKey("End", "{END}");
-			linearKeyboardLayout2.AddKey("Down", "{DOWN}");
-			linearKeyboardLayout2.AddKey("PgDn", "{PGDN}");
-			linearKeyboardLayout2.AddKey("Enter", "{ENTER}", "", 10, 21);
-			linearKeyboardLayout2.AddLine();
-			linearKeyboardLayout2.AddKey("Ins", "{INSERT}", "", 21, 10);
-			linearKeyboardLayout2.AddKey(".");
-			keyboard.Layouts.Add(linearKeyboardLayout);
-			keyboard.Layouts.Add(linearKeyboardLayout2);
+			LinearKeyboardLayout numberLayout = new LinearKeyboardLayout();
+			numberLayout.AddKey("NumLock", null, "", 10, 10, KeyStyle.Toggled, 1);
+			numberLayout.AddKey("BS", "{BS}");
+			numberLayout.AddKey("TAB", "{TAB}");
+			numberLayout.AddKey("-", "{SUBTRACT}");
+			numberLayout.AddLine();
+			numberLayout.AddKey("7");
+			numberLayout.AddKey("8");
+			numberLayout.AddKey("9");
+			numberLayout.AddKey("+", "{ADD}", "", 10, 21);
+			numberLayout.AddLine();
+			numberLayout.AddKey("4");
+			numberLayout.AddKey("5");
+			numberLayout.AddKey("6");
+			numberLayout.AddLine();
+			numberLayout.AddKey("1");
+			numberLayout.AddKey("2");
+			numberLayout.AddKey("3");
+			numberLayout.AddKey("Enter", "{ENTER}", "", 10, 21);
+			numberLayout.AddLine();
+			numberLayout.AddKey("0", null, "", 21, 10);
+			numberLayout.AddKey("00");
+			LinearKeyboardLayout navigationLayout = new LinearKeyboardLayout();
+			navigationLayout.AddKey("NumLock", null, "", 10, 10, KeyStyle.Normal, 0);
+			navigationLayout.AddKey("/", "{DIVIDE}");
+			navigationLayout.AddKey("*", "{MULTIPLY}");
+			navigationLayout.AddKey("-", "{SUBTRACT}");
+			navigationLayout.AddLine();
+			navigationLayout.AddKey("Home", "{HOME}");
+			navigationLayout.AddKey("Up", "{UP}");
+			navigationLayout.AddKey("PgUp", "{PGUP}");
+			navigationLayout.AddKey("+", "{ADD}", "", 10, 21);
+			navigationLayout.AddLine();
+			navigationLayout.AddKey("Left", "{LEFT}");
+			navigationLayout.AddKey("");
+			navigationLayout.AddKey("Right", "{RIGHT}");
+			navigationLayout.AddLine();
+			navigationLayout.AddKey("End", "{END}");
+			navigationLayout.AddKey("Down", "{DOWN}");
+			navigationLayout.AddKey("PgDn", "{PGDN}");
+			navigationLayout.AddKey("Enter", "{ENTER}", "", 10, 21);
+			navigationLayout.AddLine();
+			navigationLayout.AddKey("Ins", "{INSERT}", "", 21, 10);
+			navigationLayout.AddKey(".");
+			keyboard.Layouts.Add(numberLayout);
+			keyboard.Layouts.Add(navigationLayout);
 			return keyboard;
 		}
 
@@ -421,11 +421,11 @@ namespace lanlafen
 			btx_Ende.Enabled = true;
 			btx_BonNeu.Enabled = false;
 			tbx_BonKopie.Text = "";
-			int.TryParse(tbx_BonCtr.Text, out int num);
-			num++;
+			int.TryParse(tbx_BonCtr.Text, out int bonCtr);
+			bonCtr++;
 			// Zero-pads to eight digits, e.g. "00000041" becomes "00000042". If the text does not
 			// parse, the count starts again at 1.
-			tbx_BonCtr.Text = num.ToString("D8");
+			tbx_BonCtr.Text = bonCtr.ToString("D8");
 			tbx_ArtNr.Focus();
 		}
 
@@ -435,13 +435,13 @@ namespace lanlafen
 			dataRowView["Qty"] = decimal.TryParse(tbx_Menge.Text, out decimal qty) ? qty : decimal.Zero;
 			dataRowView["ArtNr"] = tbx_ArtNr.Text;
 			dataRowView["ArtText"] = tbx_ArtText.Text;
-			decimal num = (decimal)doubleInput_preis.Value;
-			dataRowView["PR1"] = num;
+			decimal price = (decimal)doubleInput_preis.Value;
+			dataRowView["PR1"] = price;
 			// A quantity that does not parse counts as 0, so the row quantity and total are 0 while
 			// the raw text is still booked.
-			decimal.TryParse(tbx_Menge.Text, out decimal result);
-			decimal num2 = num * result;
-			dataRowView["SUM1"] = num2;
+			decimal.TryParse(tbx_Menge.Text, out decimal quantity);
+			decimal lineTotal = price * quantity;
+			dataRowView["SUM1"] = lineTotal;
 			dataRowView["Tax1"] = cb_tax.Text;
 			dataRowView.EndEdit();
 			// Uses the same 22 + 9 column layout as the printed receipt, so the on-screen copy
@@ -455,14 +455,14 @@ namespace lanlafen
 			{
 				xArt = xArt.Substring(0, 22);
 			}
-			string xSum = num2.ToString("C2");
+			string xSum = lineTotal.ToString("C2");
 			xSum = xSum.PadLeft(9, ' ');
 			tbx_BonKopie.Text += xArt + xSum + "\r\n";
 			// The breakdown line appears only when more than one unit is sold.
-			if (result > System.Decimal.One)
+			if (quantity > System.Decimal.One)
 			{
 				TextBoxX textBoxX = tbx_BonKopie;
-				textBoxX.Text = textBoxX.Text + "     " + tbx_Menge.Text + " x " + num.ToString("C2");
+				textBoxX.Text = textBoxX.Text + "     " + tbx_Menge.Text + " x " + price.ToString("C2");
 				tbx_BonKopie.Text += "\r\n";
 			}
 			// Stock is booked as each line is entered, not when payment finishes, so a receipt
@@ -471,9 +471,9 @@ namespace lanlafen
 			// The running sum is kept only as currency text, so it is parsed back with the current
 			// culture; it must be written with "C2" in that same culture, or the sum restarts from
 			// 0.
-			decimal.TryParse(tbx_Summe.Text, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal result2);
-			result2 += num2;
-			tbx_Summe.Text = result2.ToString("C2");
+			decimal.TryParse(tbx_Summe.Text, NumberStyles.Any, CultureInfo.CurrentCulture, out decimal bonSum);
+			bonSum += lineTotal;
+			tbx_Summe.Text = bonSum.ToString("C2");
 			ClearValues();
 			tbx_ArtNr.Focus();
 		}
@@ -482,24 +482,24 @@ namespace lanlafen
 		{
 			// Looks the item up by Idx, which ShowArtValues sets; after ClearValues it is "-1", so
 			// a line entered without a successful article lookup books nothing.
-			int num = _BSStammdaten.Find("Idx", lbl_idx.Text);
-			if (num < 0)
+			int position = _BSStammdaten.Find("Idx", lbl_idx.Text);
+			if (position < 0)
 			{
 				MessageBox.Show("Item verschwunden!", "Sorry");
 				return;
 			}
-			_BSStammdaten.Position = num;
+			_BSStammdaten.Position = position;
 			DataRowView dataRowView = (DataRowView)_BSStammdaten.Current;
-			Class_Buchen obj = new lanlafen.Class_Buchen();
+			Class_Buchen booking = new lanlafen.Class_Buchen();
 			// The date is parsed back from text written by DateTime.Now.ToString(), so both use
 			// the current culture.
-			obj.AbgangBuchen(dataRowView, tbx_Menge.Text, tbx_User.Text + "(POS)", Convert.ToDateTime(tbx_Datum.Text), "POS Cash", "");
+			booking.AbgangBuchen(dataRowView, tbx_Menge.Text, tbx_User.Text + "(POS)", Convert.ToDateTime(tbx_Datum.Text), "POS Cash", "");
 			// The part-list booking runs in addition to the plain outflow and only when that
 			// option is enabled.
 			if (Form1.GB_PELLERIXPartlist.xEnable)
 			{
-				Form_Buchen obj2 = new Form_Buchen();
-				obj2.BuchenPartlist(dataRowView, tbx_Menge.Text, "Abgang", tbx_User.Text + "(POS)", Convert.ToDateTime(tbx_Datum.Text), "POS Cash", "");
+				Form_Buchen partlistForm = new Form_Buchen();
+				partlistForm.BuchenPartlist(dataRowView, tbx_Menge.Text, "Abgang", tbx_User.Text + "(POS)", Convert.ToDateTime(tbx_Datum.Text), "POS Cash", "");
 			}
 		}
 
@@ -532,12 +532,12 @@ namespace lanlafen
 		/// </summary>
 		private void btx_zahlungok_Click(object sender, EventArgs e)
 		{
-			double value = doubleInput_zahlungkd.Value;
+			double amountGiven = doubleInput_zahlungkd.Value;
 			// The total is read back from its "C2" text in the current culture.
-			double.TryParse(tbx_Summe.Text, NumberStyles.Any, CultureInfo.CurrentCulture, out double result);
+			double.TryParse(tbx_Summe.Text, NumberStyles.Any, CultureInfo.CurrentCulture, out double bonTotal);
 			// A payment below the total is rejected; an exact amount is accepted and gives 0
 			// change.
-			if (value < result)
+			if (amountGiven < bonTotal)
 			{
 				MessageBox.Show("Betrag zu gering. Abbruch!");
 				doubleInput_zahlungkd.Text = "";
@@ -545,8 +545,8 @@ namespace lanlafen
 				return;
 			}
 			panel_zahlung.Visible = false;
-			tbx_Gegeben.Text = value.ToString("C2");
-			tbx_Rueckgeld.Text = (value - result).ToString("C2");
+			tbx_Gegeben.Text = amountGiven.ToString("C2");
+			tbx_Rueckgeld.Text = (amountGiven - bonTotal).ToString("C2");
 			// The receipt text is built before the print question, so it exists even when printing
 			// is declined.
 			CreateData(AddBelegCtr: true);
@@ -554,12 +554,12 @@ namespace lanlafen
 			{
 				SubPrintingBon();
 			}
-			double.TryParse(tbx_SummeTag.Text, NumberStyles.Any, CultureInfo.CurrentCulture, out double result2);
+			double.TryParse(tbx_SummeTag.Text, NumberStyles.Any, CultureInfo.CurrentCulture, out double dayTotal);
 			// The day total grows by the receipt sum, not by the amount handed over.
-			result2 += result;
-			tbx_SummeTag.Text = result2.ToString("C2");
+			dayTotal += bonTotal;
+			tbx_SummeTag.Text = dayTotal.ToString("C2");
 			// Journal line: counter;date;user;amount with two decimals.
-			string xmyText = tbx_BonCtr.Text + ";" + tbx_Datum.Text + ";" + tbx_User.Text + ";" + result.ToString("N2") + "\r\n";
+			string xmyText = tbx_BonCtr.Text + ";" + tbx_Datum.Text + ";" + tbx_User.Text + ";" + bonTotal.ToString("N2") + "\r\n";
 			WriteBonJournal(xmyText);
 			btx_BonNeu.Enabled = true;
 			btx_Ende.Enabled = true;
@@ -582,11 +582,11 @@ namespace lanlafen
 			StreamReader streamReader = new StreamReader(_FileBonTemplate);
 			richTextBoxEx1.Text = streamReader.ReadToEnd();
 			streamReader.Close();
-			string text = "";
+			string st_Qty = "";
 			string st_ArtText = "";
-			string text2 = "";
+			string itemLines = "";
 			string st_PR1 = "";
-			string text3 = "";
+			string st_Tax = "";
 			string st_SU = "";
 			// The item block is built only when the template has <ITEMS>; the other placeholders
 			// are replaced either way, and missing ones are simply left out.
@@ -594,9 +594,8 @@ namespace lanlafen
 			{
 				foreach (DataGridViewRow row in dataGridView1.Rows)
 				{
-					_ = (string)row.Cells["ArtNr"].Value;
 					st_ArtText = (string)row.Cells["ArtText"].Value;
-					text3 = (string)row.Cells["TAX1"].Value;
+					st_Tax = (string)row.Cells["TAX1"].Value;
 					// Texts are padded or cut to exactly 22 characters so the amount column lines
 					// up; longer article texts lose their end.
 					if (st_ArtText.Length < 22)
@@ -607,37 +606,37 @@ namespace lanlafen
 					{
 						st_ArtText = st_ArtText.Substring(0, 22);
 					}
-					decimal num = (decimal)row.Cells["SUM1"].Value;
-					st_SU = num.ToString("C2");
+					decimal lineSum = (decimal)row.Cells["SUM1"].Value;
+					st_SU = lineSum.ToString("C2");
 					st_SU = st_SU.PadLeft(9, ' ');
-					string text4 = st_ArtText + " " + st_SU + " " + text3;
-					text2 = text2 + text4 + "\r\n";
-					decimal num2 = (decimal)row.Cells["Qty"].Value;
+					string itemLine = st_ArtText + " " + st_SU + " " + st_Tax;
+					itemLines = itemLines + itemLine + "\r\n";
+					decimal quantity = (decimal)row.Cells["Qty"].Value;
 					st_PR1 = Convert.ToString(row.Cells["PR1"].Value);
 					// The "qty x price" line is added only for quantities above 1, so 0.5 or 1
 					// print as a single line.
-					if (num2 > Decimal.One)
+					if (quantity > Decimal.One)
 					{
-						text = Convert.ToString(num2);
-						text4 = "     " + text + " x " + st_PR1 + " " + text3;
-						text2 = text2 + text4 + "\r\n";
+						st_Qty = Convert.ToString(quantity);
+						itemLine = "     " + st_Qty + " x " + st_PR1 + " " + st_Tax;
+						itemLines = itemLines + itemLine + "\r\n";
 					}
 				}
 				if (_DemoVersion)
 				{
-					text2 += _DemoText;
-					text2 += _DemoText;
-					text2 += _DemoText;
+					itemLines += _DemoText;
+					itemLines += _DemoText;
+					itemLines += _DemoText;
 				}
-				richTextBoxEx1.Text = richTextBoxEx1.Text.Replace("<ITEMS>", text2);
+				richTextBoxEx1.Text = richTextBoxEx1.Text.Replace("<ITEMS>", itemLines);
 			}
 			// <COUNT> is the number of grid rows, one per entered line, not the summed quantity.
 			richTextBoxEx1.Text = richTextBoxEx1.Text.Replace("<COUNT>", dataGridView1.Rows.Count.ToString());
-			string text5 = "";
-			text5 = text5 + "\nZahlbetrag: " + tbx_Summe.Text;
-			text5 = text5 + "\nGegeben:    " + tbx_Gegeben.Text;
-			text5 = text5 + "\nZurück:     " + tbx_Rueckgeld.Text;
-			richTextBoxEx1.Text = richTextBoxEx1.Text.Replace("<SUM>", text5);
+			string sumBlock = "";
+			sumBlock = sumBlock + "\nZahlbetrag: " + tbx_Summe.Text;
+			sumBlock = sumBlock + "\nGegeben:    " + tbx_Gegeben.Text;
+			sumBlock = sumBlock + "\nZurück:     " + tbx_Rueckgeld.Text;
+			richTextBoxEx1.Text = richTextBoxEx1.Text.Replace("<SUM>", sumBlock);
 			if (_DemoVersion)
 			{
 				richTextBoxEx1.Text = richTextBoxEx1.Text.Replace("<DT1>", "!31.12.2019 23:59:00!");
@@ -648,44 +647,44 @@ namespace lanlafen
 			}
 			richTextBoxEx1.Text = richTextBoxEx1.Text.Replace("<####>", tbx_BonCtr.Text);
 			richTextBoxEx1.Text = richTextBoxEx1.Text.Replace("<USER>", tbx_User.Text);
-			decimal num3 = default(decimal);
-			decimal num4 = default(decimal);
-			decimal num5 = default(decimal);
-			decimal num6 = default(decimal);
+			decimal taxA = default(decimal);
+			decimal netA = default(decimal);
+			decimal taxB = default(decimal);
+			decimal netB = default(decimal);
 			// The rate fields hold percent values, so 19 becomes 0.19 here; at 0 % the net equals
 			// the gross and the tax is zero.
-			decimal d = (decimal)doubleInput1.Value / new decimal(100);
-			decimal d2 = (decimal)doubleInput2.Value / new decimal(100);
-			foreach (DataGridViewRow row2 in dataGridView1.Rows)
+			decimal rateA = (decimal)doubleInput1.Value / new decimal(100);
+			decimal rateB = (decimal)doubleInput2.Value / new decimal(100);
+			foreach (DataGridViewRow row in dataGridView1.Rows)
 			{
-				decimal num7 = (decimal)row2.Cells["PR1"].Value;
-				decimal num8 = (decimal)row2.Cells["Qty"].Value;
+				decimal price = (decimal)row.Cells["PR1"].Value;
+				decimal quantity = (decimal)row.Cells["Qty"].Value;
 				// Only "A" and "B" are summed; rows marked "0" or anything else add to neither tax
 				// line.
-				if (row2.Cells["Tax1"].Value.ToString() == "A")
+				if (row.Cells["Tax1"].Value.ToString() == "A")
 				{
-					// Prices are gross, so the net part is price / (1 + rate). Example at 19 %: d
+					// Prices are gross, so the net part is price / (1 + rate). Example at 19 %: rateA
 					// = 0.19, price 11.90 gives net 10.00 and tax 1.90; with Qty 2 the totals grow
 					// by 20.00 net and 3.80 tax.
-					decimal d3 = num7 / (d + 1.0m);
-					num4 += d3 * num8;
-					decimal d4 = d3 * d;
-					num3 += d4 * num8;
+					decimal netPrice = price / (rateA + 1.0m);
+					netA += netPrice * quantity;
+					decimal unitTax = netPrice * rateA;
+					taxA += unitTax * quantity;
 				}
-				else if (row2.Cells["Tax1"].Value.ToString() == "B")
+				else if (row.Cells["Tax1"].Value.ToString() == "B")
 				{
-					decimal d5 = num7 / (d2 + 1.0m);
-					num6 += d5 * num8;
-					decimal d6 = d5 * d2;
-					num5 += d6 * num8;
+					decimal netPrice = price / (rateB + 1.0m);
+					netB += netPrice * quantity;
+					decimal unitTax = netPrice * rateB;
+					taxB += unitTax * quantity;
 				}
 			}
 			// Each tax line is the code, the rate padded to 5, "%", the tax padded to 10, two
 			// spaces and the net padded to 10, so both lines stay aligned in a fixed-width font.
-			string text6 = "A:" + doubleInput1.Text.PadLeft(5) + "%" + num3.ToString("C2").PadLeft(10) + "  " + num4.ToString("C2").PadLeft(10);
-			string text7 = "B:" + doubleInput2.Text.PadLeft(5) + "%" + num5.ToString("C2").PadLeft(10) + "  " + num6.ToString("C2").PadLeft(10);
-			richTextBoxEx1.Text = richTextBoxEx1.Text.Replace("<TAXA>", text6);
-			richTextBoxEx1.Text = richTextBoxEx1.Text.Replace("<TAXB>", text7);
+			string taxLineA = "A:" + doubleInput1.Text.PadLeft(5) + "%" + taxA.ToString("C2").PadLeft(10) + "  " + netA.ToString("C2").PadLeft(10);
+			string taxLineB = "B:" + doubleInput2.Text.PadLeft(5) + "%" + taxB.ToString("C2").PadLeft(10) + "  " + netB.ToString("C2").PadLeft(10);
+			richTextBoxEx1.Text = richTextBoxEx1.Text.Replace("<TAXA>", taxLineA);
+			richTextBoxEx1.Text = richTextBoxEx1.Text.Replace("<TAXB>", taxLineB);
 			// Adds blank lines after the receipt body.
 			richTextBoxEx1.Text += "\n\n\n\n\n";
 		}
@@ -724,12 +723,12 @@ namespace lanlafen
 		/// </summary>
 		private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			float num = 0f;
-			float num3 = 0f;
+			float x = 0f;
+			float y = 0f;
 			System.Drawing.Font font = _PrintBuffer.Font;
 			e.HasMorePages = false;
-			string text = _PrintBuffer.Text;
-			e.Graphics.DrawString(text, font, System.Drawing.Brushes.Black, num, num3, new System.Drawing.StringFormat());
+			string bonText = _PrintBuffer.Text;
+			e.Graphics.DrawString(bonText, font, System.Drawing.Brushes.Black, x, y, new System.Drawing.StringFormat());
 		}
 
 		private void tbx_ArtText_KeyPress(object sender, KeyPressEventArgs e)
@@ -799,8 +798,8 @@ namespace lanlafen
 			// The dialog result is not checked; cancelled or unparsable input sets the opening
 			// balance to 0.
 			ShowInputDialog("Anfangsbestand:", ref input);
-			double.TryParse(input, out double result);
-			tbx_SummeTag.Text = result.ToString("C2");
+			double.TryParse(input, out double startAmount);
+			tbx_SummeTag.Text = startAmount.ToString("C2");
 		}
 
 		private void buttonX1_Click(object sender, EventArgs e)
@@ -822,8 +821,8 @@ namespace lanlafen
 			{
 				return;
 			}
-			int num = _BSStammdaten.Find("ArtNr", tbx_ArtNr.Text);
-			if (num < 0)
+			int position = _BSStammdaten.Find("ArtNr", tbx_ArtNr.Text);
+			if (position < 0)
 			{
 				// An unknown number clears the line and returns focus here for another try.
 				MessageBox.Show("Datensatz nicht vorhanden!", Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -832,7 +831,7 @@ namespace lanlafen
 			}
 			else
 			{
-				_BSStammdaten.Position = num;
+				_BSStammdaten.Position = position;
 				ShowArtValues();
 				// Moves focus to OK so a second Enter adds the line.
 				buttonX_Ok.Focus();
@@ -844,11 +843,11 @@ namespace lanlafen
 			// Fills the line from the current master-data row; the tax code comes from KEYTAX1 and
 			// should be one of the combo items.
 			DataRowView dataRowView = (DataRowView)_BSStammdaten.Current;
-			Class_Lib1 obj = new lanlafen.Class_Lib1();
-			lbl_idx.Text = obj.ParseValueDRV(dataRowView, "Idx");
-			tbx_ArtText.Text = obj.ParseValueDRV(dataRowView, "ArtText");
+			Class_Lib1 lib = new lanlafen.Class_Lib1();
+			lbl_idx.Text = lib.ParseValueDRV(dataRowView, "Idx");
+			tbx_ArtText.Text = lib.ParseValueDRV(dataRowView, "ArtText");
 			doubleInput_preis.Text = Convert.ToString(dataRowView["PR1"]);
-			cb_tax.Text = obj.ParseValueDRV(dataRowView, "KEYTAX1");
+			cb_tax.Text = lib.ParseValueDRV(dataRowView, "KEYTAX1");
 		}
 
 		private void btx_Details_Click(object sender, EventArgs e)
