@@ -36,33 +36,33 @@ namespace lanlafen
             StreamReader streamReader = new StreamReader(myFile);
             while (true)
             {
-                string text;
-                if ((text = streamReader.ReadLine()) == null)
+                string line;
+                if ((line = streamReader.ReadLine()) == null)
                 {
                     break;
                 }
                 // Only a "#" in the very first column marks a comment. A line with leading spaces
                 // before the "#" is still parsed as a key.
-                if (text.StartsWith("#"))
+                if (line.StartsWith("#"))
                 {
                     continue;
                 }
                 // The split is at the first colon only, so values may contain further colons, as
                 // in drive paths like "C:\data". A colon at position 0 gives an empty key, which
                 // falls to the default case.
-                int num = text.IndexOf(":");
-                if (num < 0)
+                int colon = line.IndexOf(":");
+                if (colon < 0)
                 {
                     continue;
                 }
 
                 // The key is compared exactly as written, so case and spaces must match the case
                 // labels below.
-                var strVar = text.Substring(0, num);
-                string text2 = text.Substring(num + 1);
+                var strVar = line.Substring(0, colon);
+                string value = line.Substring(colon + 1);
                 // Only spaces are removed, not tabs. A tab after the colon stays in the value and
                 // makes bool.Parse and int.Parse fail for that key.
-                text2 = text2.TrimStart(' ');
+                value = value.TrimStart(' ');
 
                 // Each key is parsed inside its own try, so a malformed value skips only that key
                 // and reading goes on with the next line.
@@ -71,148 +71,148 @@ namespace lanlafen
                     switch (strVar)
                     {
                         case "UserSpecificINIFile":
-                            Form1._GBINIFile = text2.Trim(' ');
+                            Form1._GBINIFile = value.Trim(' ');
                             break;
                         case "menuopen_exist":
-                            Form1._MenuOpen_Exist = bool.Parse(text2.Trim(' '));
+                            Form1._MenuOpen_Exist = bool.Parse(value.Trim(' '));
                             break;
                         case "menuopen_new":
-                            Form1._MenuOpen_New = bool.Parse(text2.Trim(' '));
+                            Form1._MenuOpen_New = bool.Parse(value.Trim(' '));
                             break;
                         case "menuopen_demo":
-                            Form1._MenuOpen_Demo = bool.Parse(text2.Trim(' '));
+                            Form1._MenuOpen_Demo = bool.Parse(value.Trim(' '));
                             break;
                         case "menuopen_filelist":
-                            Form1._MenuOpen_FileList = bool.Parse(text2.Trim(' '));
+                            Form1._MenuOpen_FileList = bool.Parse(value.Trim(' '));
                             break;
                         case "menuopen_sql":
-                            Form1._MenuOpen_SQL = bool.Parse(text2.Trim(' '));
+                            Form1._MenuOpen_SQL = bool.Parse(value.Trim(' '));
                             break;
                         case "menuopen_quickstart":
-                            Form1._MenuOpen_QuickStart = bool.Parse(text2.Trim(' '));
+                            Form1._MenuOpen_QuickStart = bool.Parse(value.Trim(' '));
                             break;
                         case "FileSQLConnectionString":
-                            Form1._GBFileSQLConnectionString = text2.Trim(' ');
+                            Form1._GBFileSQLConnectionString = value.Trim(' ');
                             break;
                         case "MenuSQLUserSelectIni":
-                            Form1._MenuUserSelectSQLIni = bool.Parse(text2.Trim(' '));
+                            Form1._MenuUserSelectSQLIni = bool.Parse(value.Trim(' '));
                             break;
                         case "showsqlconnectionstring":
-                            Form1._ShowSQLConnectionString = bool.Parse(text2.Trim(' '));
+                            Form1._ShowSQLConnectionString = bool.Parse(value.Trim(' '));
                             break;
                         case "RowBackgroundColorDefault":
-                            Form1._ColorRowBackgroundDefault = HexToColor(text2.Trim(' '));
+                            Form1._ColorRowBackgroundDefault = HexToColor(value.Trim(' '));
                             break;
                         case "RowHistoryBackgroundColorDefault":
-                            Form1._ColorRowHistoryBackgroundDefault = HexToColor(text2.Trim(' '));
+                            Form1._ColorRowHistoryBackgroundDefault = HexToColor(value.Trim(' '));
                             break;
                         case "Color_RowBackground_TableAlternative":
-                            Form1._ColorRowBackgroundAlternative = HexToColor(text2.Trim(' '));
+                            Form1._ColorRowBackgroundAlternative = HexToColor(value.Trim(' '));
                             break;
                         case "Color_RowBackground_LogAlternative":
-                            Form1._ColorRowHistoryBackgroundAlternative = HexToColor(text2.Trim(' '));
+                            Form1._ColorRowHistoryBackgroundAlternative = HexToColor(value.Trim(' '));
                             break;
                         case "Color_ColumnBackground_ItemArtNo":
-                            Form1._ColorColumnArtNoBackground = HexToColor(text2.Trim(' '));
+                            Form1._ColorColumnArtNoBackground = HexToColor(value.Trim(' '));
                             break;
                         case "Color_Foreground_qtyplus":
-                            Form1._ColorForegroundBestandPlus = HexToColor(text2.Trim(' '));
+                            Form1._ColorForegroundBestandPlus = HexToColor(value.Trim(' '));
                             break;
                         case "Color_Background_qtyplus":
-                            Form1._ColorBackgroundBestandPlus = HexToColor(text2.Trim(' '));
+                            Form1._ColorBackgroundBestandPlus = HexToColor(value.Trim(' '));
                             break;
                         case "Color_Foreground_qtyminus":
-                            Form1._ColorForegroundBestandMinus = HexToColor(text2.Trim(' '));
+                            Form1._ColorForegroundBestandMinus = HexToColor(value.Trim(' '));
                             break;
                         case "Color_Background_qtyminus":
-                            Form1._ColorBackgroundBestandMinus = HexToColor(text2.Trim(' '));
+                            Form1._ColorBackgroundBestandMinus = HexToColor(value.Trim(' '));
                             break;
                         case "Color_Markerassetcheck":
-                            Form1._ColorMarkerBestandsCheck = HexToColor(text2.Trim(' '));
+                            Form1._ColorMarkerBestandsCheck = HexToColor(value.Trim(' '));
                             break;
                         case "Skip_UserInput":
-                            Form1._GBSkipUser = bool.Parse(text2.Trim(' '));
+                            Form1._GBSkipUser = bool.Parse(value.Trim(' '));
                             break;
                         case "AutoStartXMLFile":
-                            Form1._GBAutoStartXMLFile = text2.Trim(' ');
+                            Form1._GBAutoStartXMLFile = value.Trim(' ');
                             break;
                         case "AutoStartSQLMode":
-                            Form1._GBAutoStartSQLMode = bool.Parse(text2.Trim(' '));
+                            Form1._GBAutoStartSQLMode = bool.Parse(value.Trim(' '));
                             break;
                         case "assetcheckfileext":
-                            Form1._MailAssetCheckFileExtension = text2.Trim(' ');
+                            Form1._MailAssetCheckFileExtension = value.Trim(' ');
                             break;
                         case "db_encoding":
                             // This integer is stored as it stands. How it is turned into an
                             // encoding is left to the code that reads _DBEncodingValue.
-                            Form1._DBEncodingValue = int.Parse(text2.Trim(' '));
+                            Form1._DBEncodingValue = int.Parse(value.Trim(' '));
                             break;
                         case "externaldataimport_encoding":
-                            Form1._ExtDataEncodingValue = int.Parse(text2.Trim(' '));
+                            Form1._ExtDataEncodingValue = int.Parse(value.Trim(' '));
                             break;
                         case "DebugMode":
-                            Form1._GBDebugMode = bool.Parse(text2.Trim(' '));
+                            Form1._GBDebugMode = bool.Parse(value.Trim(' '));
                             break;
                         case "ExtDataAccessArtwLoc":
-                            Form1.gbExtDataAccessArtwLoc = bool.Parse(text2.Trim(' '));
+                            Form1.gbExtDataAccessArtwLoc = bool.Parse(value.Trim(' '));
                             break;
                         case "FormDispatchRejectNegativeAsset":
-                            Form1._GBFormDispatachRejectNegativeAsset = bool.Parse(text2.Trim(' '));
+                            Form1._GBFormDispatachRejectNegativeAsset = bool.Parse(value.Trim(' '));
                             break;
                         case "SQLDateFormatEN":
-                            Form1._SQLDateFormatEN = bool.Parse(text2.Trim(' '));
+                            Form1._SQLDateFormatEN = bool.Parse(value.Trim(' '));
                             break;
                         case "MiniPicturesWidth":
-                            Form1._MiniPicWidth = int.Parse(text2.Trim(' '));
+                            Form1._MiniPicWidth = int.Parse(value.Trim(' '));
                             break;
                         case "MiniPicturesHeight":
-                            Form1._MiniPicHeight = int.Parse(text2.Trim(' '));
+                            Form1._MiniPicHeight = int.Parse(value.Trim(' '));
                             break;
                         case "MiniPicturesWarningCount":
-                            Form1._MiniPicWarningCount = int.Parse(text2.Trim(' '));
+                            Form1._MiniPicWarningCount = int.Parse(value.Trim(' '));
                             break;
                         case "PrintingRowHeightArt":
-                            Form1._PrintingRowHeightArt = int.Parse(text2.Trim(' '));
+                            Form1._PrintingRowHeightArt = int.Parse(value.Trim(' '));
                             break;
                         case "PrintingRowHeightLog":
-                            Form1._PrintingRowHeightLog = int.Parse(text2.Trim(' '));
+                            Form1._PrintingRowHeightLog = int.Parse(value.Trim(' '));
                             break;
                         case "PrintingRowHeightDefault":
-                            Form1._PrintingRowHeightDefault = int.Parse(text2.Trim(' '));
+                            Form1._PrintingRowHeightDefault = int.Parse(value.Trim(' '));
                             break;
                         case "PrintHistoryHeaderLine":
-                            Form1._PrintHistoryHeaderLine = text2.Trim(' ');
+                            Form1._PrintHistoryHeaderLine = value.Trim(' ');
                             break;
                         case "QuickAccessAutoWildcard":
-                            Form1._QuickAccessAutoWildcard = bool.Parse(text2.Trim(' '));
+                            Form1._QuickAccessAutoWildcard = bool.Parse(value.Trim(' '));
                             break;
                         case "1ClickFilterSearchAutoWildcard":
-                            Form1._1ClickFilterSearchAutoWildcard = bool.Parse(text2.Trim(' '));
+                            Form1._1ClickFilterSearchAutoWildcard = bool.Parse(value.Trim(' '));
                             break;
                         case "PanelMiniPicturesVisible":
-                            Form1._PanelMiniPicturesVisible = bool.Parse(text2.Trim(' '));
+                            Form1._PanelMiniPicturesVisible = bool.Parse(value.Trim(' '));
                             break;
                         case "RecentFilesListMax":
-                            Form1._RecentFilesMax = int.Parse(text2.Trim(' '));
+                            Form1._RecentFilesMax = int.Parse(value.Trim(' '));
                             break;
                         case "ShowPrintingTables":
-                            Form1._showPrintingTables = bool.Parse(text2.Trim(' '));
+                            Form1._showPrintingTables = bool.Parse(value.Trim(' '));
                             break;
                         case "ExternalDataDefaultExportFile":
-                            Form1._ExtDataDefaultExportFile = text2.Trim(' ');
+                            Form1._ExtDataDefaultExportFile = value.Trim(' ');
                             break;
                         case "AutoSaveArtikelTXT":
-                            Form1._ExtDataAutoSaveArtikelTXT = bool.Parse(text2.Trim(' '));
+                            Form1._ExtDataAutoSaveArtikelTXT = bool.Parse(value.Trim(' '));
                             break;
                         case "AutoSaveArtikelTXTFile":
-                            Form1._ExtDataAutoSaveArtikelTXTFile = text2.Trim(' ');
+                            Form1._ExtDataAutoSaveArtikelTXTFile = value.Trim(' ');
                             break;
                         case "QuickSelectFile":
                             // A value starting with the literal text "Application.StartupPath" or
                             // "Application.UserAppDataPath" has that text replaced by the real
                             // folder. For example, "Application.StartupPath\quick.txt" becomes the
                             // program folder followed by "\quick.txt".
-                            var strInput = text2.Trim(' ');
+                            var strInput = value.Trim(' ');
                             if (strInput.StartsWith("Application.StartupPath"))
                             {
                                 var strApplicationStartupPath = Application.StartupPath;
@@ -230,10 +230,10 @@ namespace lanlafen
                             Form1._strQuickSelectFileName = strInput;
                             break;
                         case "PreSetArtText":
-                            Form1._PreSetArtText = text2.Trim(' ');
+                            Form1._PreSetArtText = value.Trim(' ');
                             break;
                         case "LogItemDetails":
-                            Form1._LogItemDetails = bool.Parse(text2.Trim(' '));
+                            Form1._LogItemDetails = bool.Parse(value.Trim(' '));
                             break;
                         default:
                             break;
@@ -259,15 +259,15 @@ namespace lanlafen
             {
                 hexString = hexString.Replace("#", "");
             }
-            int num;
-            int num2 = 0;
+            int green;
+            int blue = 0;
             // Fewer than six hex digits, or a non-hex digit, throws here. ReadMasterIni catches
             // that, so the colour field keeps its earlier value.
-            int num3 = int.Parse(hexString.Substring(0, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
-            num = int.Parse(hexString.Substring(2, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
-            num2 = int.Parse(hexString.Substring(4, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
+            int red = int.Parse(hexString.Substring(0, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
+            green = int.Parse(hexString.Substring(2, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
+            blue = int.Parse(hexString.Substring(4, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
             // FromArgb with three arguments always sets alpha to 255.
-            return System.Drawing.Color.FromArgb(num3, num, num2);
+            return System.Drawing.Color.FromArgb(red, green, blue);
         }
 
         // Einlesen der Konfigurationsdaten aus einer INI Datei
@@ -616,9 +616,9 @@ namespace lanlafen
         /// Returns the text between the first and the last apostrophe. For example,
         /// "Version:'2003-01-01 01:40:29.XXX'," gives "2003-01-01 01:40:29.XXX".
         /// </summary>
-        private string Get_Value(string s1)
+        private string Get_Value(string strInput)
         {
-            /* Funktion extrahiert Werte aus s1 
+            /* Funktion extrahiert Werte aus strInput 
              * Input String z.B.: Version:'2003-01-01 01:40:29.XXX',
              * 'eingeschlossen sind die gesuchten Werte
              */
@@ -626,7 +626,7 @@ namespace lanlafen
             {
                 // With no apostrophe, or only one, the length works out to -1 and Substring
                 // throws, so the result is "".
-                return s1.Substring(s1.IndexOf('\'') + 1, s1.LastIndexOf('\'') - s1.IndexOf('\'') - 1);
+                return strInput.Substring(strInput.IndexOf('\'') + 1, strInput.LastIndexOf('\'') - strInput.IndexOf('\'') - 1);
             }
             catch (Exception ex)
             {
