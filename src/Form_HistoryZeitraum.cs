@@ -67,11 +67,11 @@ namespace lanlafen
       this.BT_VonBis.Text = "Wählen von/bis...";
       // Year list runs from 2003 through the current UTC year inclusive; with a current year of
       // 2024 that is 22 entries.
-      int num = 2003;
-      while (num < DateTime.UtcNow.Year + 1)
+      int year = 2003;
+      while (year < DateTime.UtcNow.Year + 1)
       {
-        this.comboBoxEx_Year.Items.Add((object) num);
-        ++num;
+        this.comboBoxEx_Year.Items.Add(year);
+        ++year;
       }
     }
 
@@ -89,9 +89,9 @@ namespace lanlafen
     {
       if (!(sender as DevComponents.DotNetBar.Controls.CheckBoxX).Checked)
         return;
-      string str = DateTime.Today.Year.ToString();
-      this.xFilterDate = "(DT >= '01.01." + str + " 00:00' AND DT <= '31.12." + str + " 23:59')";
-      this.xFilterDateEN = "(DT >= '" + str + "-01-01 00:00' AND DT <= '" + str + "-12-31 23:59')";
+      string year = DateTime.Today.Year.ToString();
+      this.xFilterDate = "(DT >= '01.01." + year + " 00:00' AND DT <= '31.12." + year + " 23:59')";
+      this.xFilterDateEN = "(DT >= '" + year + "-01-01 00:00' AND DT <= '" + year + "-12-31 23:59')";
     }
 
     private void CheckBoxX1_CheckedChanged(object sender, EventArgs e)
@@ -107,19 +107,18 @@ namespace lanlafen
     /// </summary>
     private void setMonth(string xmonth)
     {
-      DateTime.Today.Year.ToString();
       int month = int.Parse(xmonth);
       int day = DateTime.DaysInMonth(DateTime.Now.Year, month);
       int year = DateTime.Now.Year;
-      DateTime dateTime1 = new DateTime(year, month, 1);
-      DateTime dateTime2 = new DateTime(year, month, day);
-      DateTime absoluteStartTimeofDay = this.GetAbsoluteStartTimeofDay(dateTime1);
-      DateTime absoluteEndTimeofDay = this.GetAbsoluteEndTimeofDay(dateTime2);
+      DateTime firstDay = new DateTime(year, month, 1);
+      DateTime lastDay = new DateTime(year, month, day);
+      DateTime absoluteStartTimeofDay = this.GetAbsoluteStartTimeofDay(firstDay);
+      DateTime absoluteEndTimeofDay = this.GetAbsoluteEndTimeofDay(lastDay);
       // ToString() uses the thread's current culture, so the German string only has dd.MM.yyyy
       // form under a German culture; the EN string is culture-independent.
-      string str1 = absoluteStartTimeofDay.ToString();
-      string str2 = absoluteEndTimeofDay.ToString();
-      this.xFilterDate = "(DT >= '" + str1 + "' AND DT <= '" + str2 + "')";
+      string dateFrom = absoluteStartTimeofDay.ToString();
+      string dateTo = absoluteEndTimeofDay.ToString();
+      this.xFilterDate = "(DT >= '" + dateFrom + "' AND DT <= '" + dateTo + "')";
       string enDate1 = this.FormatToENDate(absoluteStartTimeofDay);
       string enDate2 = this.FormatToENDate(absoluteEndTimeofDay);
       this.xFilterDateEN = "(DT >= '" + enDate1 + "' AND DT <= '" + enDate2 + "')";
@@ -210,48 +209,47 @@ namespace lanlafen
     {
       if (!(sender as DevComponents.DotNetBar.Controls.CheckBoxX).Checked)
         return;
-      string str = DateTime.Today.Year.ToString();
+      string year = DateTime.Today.Year.ToString();
       // Quarter bounds are fixed text for the current calendar year: Q1 01.01.-31.03., Q2
       // 01.04.-30.06., Q3 01.07.-30.09., Q4 01.10.-31.12.
-      this.xFilterDate = "(DT >= '01.01." + str + " 00:00' AND DT <= '31.03." + str + " 23:59')";
-      this.xFilterDateEN = "(DT >= '" + str + "-01-01 00:00' AND DT <= '" + str + "-03-31 23:59')";
+      this.xFilterDate = "(DT >= '01.01." + year + " 00:00' AND DT <= '31.03." + year + " 23:59')";
+      this.xFilterDateEN = "(DT >= '" + year + "-01-01 00:00' AND DT <= '" + year + "-03-31 23:59')";
     }
 
     private void cbQ2_CheckedChanged(object sender, EventArgs e)
     {
       if (!(sender as DevComponents.DotNetBar.Controls.CheckBoxX).Checked)
         return;
-      string str = DateTime.Today.Year.ToString();
-      this.xFilterDate = "(DT >= '01.04." + str + " 00:00' AND DT <= '30.06." + str + " 23:59')";
-      this.xFilterDateEN = "(DT >= '" + str + "-04-01 00:00' AND DT <= '" + str + "-06-30 23:59')";
+      string year = DateTime.Today.Year.ToString();
+      this.xFilterDate = "(DT >= '01.04." + year + " 00:00' AND DT <= '30.06." + year + " 23:59')";
+      this.xFilterDateEN = "(DT >= '" + year + "-04-01 00:00' AND DT <= '" + year + "-06-30 23:59')";
     }
 
     private void cbQ3_CheckedChanged(object sender, EventArgs e)
     {
       if (!(sender as DevComponents.DotNetBar.Controls.CheckBoxX).Checked)
         return;
-      string str = DateTime.Today.Year.ToString();
-      this.xFilterDate = "(DT >= '01.07." + str + " 00:00' AND DT <= '30.09." + str + " 23:59')";
-      this.xFilterDateEN = "(DT >= '" + str + "-07-01 00:00' AND DT <= '" + str + "-09-30 23:59')";
+      string year = DateTime.Today.Year.ToString();
+      this.xFilterDate = "(DT >= '01.07." + year + " 00:00' AND DT <= '30.09." + year + " 23:59')";
+      this.xFilterDateEN = "(DT >= '" + year + "-07-01 00:00' AND DT <= '" + year + "-09-30 23:59')";
     }
 
     private void cbQ4_CheckedChanged(object sender, EventArgs e)
     {
       if (!(sender as DevComponents.DotNetBar.Controls.CheckBoxX).Checked)
         return;
-      string str = DateTime.Today.Year.ToString();
-      this.xFilterDate = "(DT >= '01.10." + str + " 00:00' AND DT <= '31.12." + str + " 23:59')";
-      this.xFilterDateEN = "(DT >= '" + str + "-10-01 00:00' AND DT <= '" + str + "-12-31 23:59')";
+      string year = DateTime.Today.Year.ToString();
+      this.xFilterDate = "(DT >= '01.10." + year + " 00:00' AND DT <= '31.12." + year + " 23:59')";
+      this.xFilterDateEN = "(DT >= '" + year + "-10-01 00:00' AND DT <= '" + year + "-12-31 23:59')";
     }
 
     private void DateTimeInput1_MonthCalendar_DateSelected(object sender, DateRangeEventArgs e)
     {
-      DateTime.Today.Year.ToString();
       // German bounds come from ToShortDateString plus a fixed time, while the EN bounds go
       // through the day helpers, so both cover the same calendar day.
-      string str1 = this.DateTimeInput1.Value.ToShortDateString() + " 00:00";
-      string str2 = this.DateTimeInput1.Value.ToShortDateString() + " 23:59";
-      this.xFilterDate = "(DT >= '" + str1 + "' AND DT <= '" + str2 + "')";
+      string dateFrom = this.DateTimeInput1.Value.ToShortDateString() + " 00:00";
+      string dateTo = this.DateTimeInput1.Value.ToShortDateString() + " 23:59";
+      this.xFilterDate = "(DT >= '" + dateFrom + "' AND DT <= '" + dateTo + "')";
       DateTime absoluteStartTimeofDay = this.GetAbsoluteStartTimeofDay(this.DateTimeInput1.Value);
       DateTime absoluteEndTimeofDay = this.GetAbsoluteEndTimeofDay(this.DateTimeInput1.Value);
       string enDate1 = this.FormatToENDate(absoluteStartTimeofDay);
@@ -273,14 +271,14 @@ namespace lanlafen
       // Start is cut to midnight and end is moved to 23:59:59 of its day, so a range picked with
       // times still covers whole days; no check orders start before end.
       dateTime = dateTime.Date;
-      string str1 = dateTime.ToString();
+      string dateFrom = dateTime.ToString();
       dateTime = formDatum.DateTimeInput_End.Value;
       dateTime = dateTime.Date;
       dateTime = dateTime.AddHours(23.0);
       dateTime = dateTime.AddMinutes(59.0);
       dateTime = dateTime.AddSeconds(59.0);
-      string str2 = dateTime.ToString();
-      this.xFilterDate = "(DT >= '" + str1 + "' AND DT <= '" + str2 + "')";
+      string dateTo = dateTime.ToString();
+      this.xFilterDate = "(DT >= '" + dateFrom + "' AND DT <= '" + dateTo + "')";
       DateTime absoluteStartTimeofDay = this.GetAbsoluteStartTimeofDay(formDatum.DateTimeInput1.Value);
       DateTime absoluteEndTimeofDay = this.GetAbsoluteEndTimeofDay(formDatum.DateTimeInput_End.Value);
       string enDate1 = this.FormatToENDate(absoluteStartTimeofDay);
@@ -296,9 +294,9 @@ namespace lanlafen
     /// </summary>
     private void BTX_Today_Click(object sender, EventArgs e)
     {
-      string str1 = DateTime.Today.ToShortDateString() + " 00:00";
-      string str2 = DateTime.Today.ToShortDateString() + " 23:59";
-      this.xFilterDate = "(DT >= '" + str1 + "' AND DT <= '" + str2 + "')";
+      string dateFrom = DateTime.Today.ToShortDateString() + " 00:00";
+      string dateTo = DateTime.Today.ToShortDateString() + " 23:59";
+      this.xFilterDate = "(DT >= '" + dateFrom + "' AND DT <= '" + dateTo + "')";
       DateTime absoluteStartTimeofDay = this.GetAbsoluteStartTimeofDay(DateTime.Today);
       DateTime absoluteEndTimeofDay = this.GetAbsoluteEndTimeofDay(DateTime.Today);
       string enDate1 = this.FormatToENDate(absoluteStartTimeofDay);
@@ -310,9 +308,9 @@ namespace lanlafen
 
     private void btCurrentYear_Click(object sender, EventArgs e)
     {
-      string str = DateTime.Today.Year.ToString();
-      this.xFilterDate = "(DT >= '01.01." + str + " 00:00' AND DT <= '31.12." + str + " 23:59')";
-      this.xFilterDateEN = "(DT >= '" + str + "-01-01 00:00' AND DT <= '" + str + "-12-31 23:59')";
+      string year = DateTime.Today.Year.ToString();
+      this.xFilterDate = "(DT >= '01.01." + year + " 00:00' AND DT <= '31.12." + year + " 23:59')";
+      this.xFilterDateEN = "(DT >= '" + year + "-01-01 00:00' AND DT <= '" + year + "-12-31 23:59')";
       this.DialogResult = DialogResult.OK;
       this.Close();
     }
@@ -331,18 +329,18 @@ namespace lanlafen
     {
       // Uses the combo text as the year verbatim, so whatever the box shows is pasted into both
       // strings without parsing.
-      string str1 = this.comboBoxEx_Year.Text;
-      string str2 = "01.01." + str1 + " 00:00";
-      string str3 = "31.12." + str1 + " 23:59";
-      this.xFilterDate = "(DT >= '" + str2 + "' AND DT <= '" + str3 + "')";
-      this.xFilterDateEN = "(DT >= '" + str1 + "-01-01 00:00' AND DT <= '" + str1 + "-12-31 23:59')";
+      string year = this.comboBoxEx_Year.Text;
+      string dateFrom = "01.01." + year + " 00:00";
+      string dateTo = "31.12." + year + " 23:59";
+      this.xFilterDate = "(DT >= '" + dateFrom + "' AND DT <= '" + dateTo + "')";
+      this.xFilterDateEN = "(DT >= '" + year + "-01-01 00:00' AND DT <= '" + year + "-12-31 23:59')";
     }
 
     private string FormatToENDate(DateTime input)
     {
       // Minute precision with a 24-hour clock; the end bound 23:59:59.9999999 prints as 23:59, so
       // rows in the last minute's seconds after :00 fall outside a <= comparison.
-      return string.Format("{0:yyyy-MM-dd HH:mm}", (object) input);
+      return string.Format("{0:yyyy-MM-dd HH:mm}", input);
     }
 
     private DateTime GetAbsoluteStartTimeofDay(DateTime dateTime) => dateTime.Date;
@@ -409,8 +407,8 @@ namespace lanlafen
       this.SuspendLayout();
       this.GroupPanel5.CanvasColor = SystemColors.Control;
       this.GroupPanel5.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-      this.GroupPanel5.Controls.Add((Control) this.groupPanel4);
-      this.GroupPanel5.Controls.Add((Control) this.groupPanel2);
+      this.GroupPanel5.Controls.Add(this.groupPanel4);
+      this.GroupPanel5.Controls.Add(this.groupPanel2);
       this.GroupPanel5.DisabledBackColor = Color.Empty;
       this.GroupPanel5.Location = new Point(18, 233);
       this.GroupPanel5.Margin = new Padding(4, 5, 4, 5);
@@ -438,10 +436,10 @@ namespace lanlafen
       this.GroupPanel5.TabIndex = 1;
       this.groupPanel4.CanvasColor = SystemColors.Control;
       this.groupPanel4.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-      this.groupPanel4.Controls.Add((Control) this.cbQ1);
-      this.groupPanel4.Controls.Add((Control) this.cbQ2);
-      this.groupPanel4.Controls.Add((Control) this.cbQ4);
-      this.groupPanel4.Controls.Add((Control) this.cbQ3);
+      this.groupPanel4.Controls.Add(this.cbQ1);
+      this.groupPanel4.Controls.Add(this.cbQ2);
+      this.groupPanel4.Controls.Add(this.cbQ4);
+      this.groupPanel4.Controls.Add(this.cbQ3);
       this.groupPanel4.DisabledBackColor = Color.Empty;
       this.groupPanel4.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0);
       this.groupPanel4.Location = new Point(6, 5);
@@ -519,18 +517,18 @@ namespace lanlafen
       this.cbQ3.CheckedChanged += new EventHandler(this.cbQ3_CheckedChanged);
       this.groupPanel2.CanvasColor = SystemColors.Control;
       this.groupPanel2.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-      this.groupPanel2.Controls.Add((Control) this.CheckBoxX1);
-      this.groupPanel2.Controls.Add((Control) this.CheckBoxX2);
-      this.groupPanel2.Controls.Add((Control) this.CheckBoxX3);
-      this.groupPanel2.Controls.Add((Control) this.CheckBoxX4);
-      this.groupPanel2.Controls.Add((Control) this.CheckBoxX6);
-      this.groupPanel2.Controls.Add((Control) this.CheckBoxX7);
-      this.groupPanel2.Controls.Add((Control) this.CheckBoxX10);
-      this.groupPanel2.Controls.Add((Control) this.CheckBoxX5);
-      this.groupPanel2.Controls.Add((Control) this.CheckBoxX9);
-      this.groupPanel2.Controls.Add((Control) this.CheckBoxX11);
-      this.groupPanel2.Controls.Add((Control) this.CheckBoxX8);
-      this.groupPanel2.Controls.Add((Control) this.CheckBoxX12);
+      this.groupPanel2.Controls.Add(this.CheckBoxX1);
+      this.groupPanel2.Controls.Add(this.CheckBoxX2);
+      this.groupPanel2.Controls.Add(this.CheckBoxX3);
+      this.groupPanel2.Controls.Add(this.CheckBoxX4);
+      this.groupPanel2.Controls.Add(this.CheckBoxX6);
+      this.groupPanel2.Controls.Add(this.CheckBoxX7);
+      this.groupPanel2.Controls.Add(this.CheckBoxX10);
+      this.groupPanel2.Controls.Add(this.CheckBoxX5);
+      this.groupPanel2.Controls.Add(this.CheckBoxX9);
+      this.groupPanel2.Controls.Add(this.CheckBoxX11);
+      this.groupPanel2.Controls.Add(this.CheckBoxX8);
+      this.groupPanel2.Controls.Add(this.CheckBoxX12);
       this.groupPanel2.DisabledBackColor = Color.Empty;
       this.groupPanel2.Font = new Font("Microsoft Sans Serif", 8f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0);
       this.groupPanel2.Location = new Point(124, 5);
@@ -730,7 +728,7 @@ namespace lanlafen
       this.BTX_Today.Location = new Point(19, 19);
       this.BTX_Today.Margin = new Padding(4, 5, 4, 5);
       this.BTX_Today.Name = "BTX_Today";
-      this.BTX_Today.Shape = (ShapeDescriptor) new EllipticalShapeDescriptor();
+      this.BTX_Today.Shape = new EllipticalShapeDescriptor();
       this.BTX_Today.Size = new Size(81, 80);
       this.BTX_Today.Symbol = "59529";
       this.BTX_Today.SymbolSet = eSymbolSet.Material;
@@ -784,12 +782,12 @@ namespace lanlafen
       this.DateTimeInput1.TabIndex = 13;
       this.groupPanel1.CanvasColor = SystemColors.Control;
       this.groupPanel1.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-      this.groupPanel1.Controls.Add((Control) this.labelX5);
-      this.groupPanel1.Controls.Add((Control) this.labelX3);
-      this.groupPanel1.Controls.Add((Control) this.labelX2);
-      this.groupPanel1.Controls.Add((Control) this.BT_VonBis);
-      this.groupPanel1.Controls.Add((Control) this.comboBoxEx_Year);
-      this.groupPanel1.Controls.Add((Control) this.DateTimeInput1);
+      this.groupPanel1.Controls.Add(this.labelX5);
+      this.groupPanel1.Controls.Add(this.labelX3);
+      this.groupPanel1.Controls.Add(this.labelX2);
+      this.groupPanel1.Controls.Add(this.BT_VonBis);
+      this.groupPanel1.Controls.Add(this.comboBoxEx_Year);
+      this.groupPanel1.Controls.Add(this.DateTimeInput1);
       this.groupPanel1.DisabledBackColor = Color.Empty;
       this.groupPanel1.Location = new Point(18, 79);
       this.groupPanel1.Margin = new Padding(4, 5, 4, 5);
@@ -844,9 +842,9 @@ namespace lanlafen
       this.labelX2.Text = "Jahr";
       this.groupPanel3.CanvasColor = SystemColors.Control;
       this.groupPanel3.ColorSchemeStyle = eDotNetBarStyle.Office2007;
-      this.groupPanel3.Controls.Add((Control) this.btAllValues);
-      this.groupPanel3.Controls.Add((Control) this.btCurrentYear);
-      this.groupPanel3.Controls.Add((Control) this.BTX_Today);
+      this.groupPanel3.Controls.Add(this.btAllValues);
+      this.groupPanel3.Controls.Add(this.btCurrentYear);
+      this.groupPanel3.Controls.Add(this.BTX_Today);
       this.groupPanel3.DisabledBackColor = Color.Empty;
       this.groupPanel3.Location = new Point(608, 81);
       this.groupPanel3.Margin = new Padding(4, 5, 4, 5);
@@ -879,7 +877,7 @@ namespace lanlafen
       this.btAllValues.Location = new Point(19, 299);
       this.btAllValues.Margin = new Padding(4, 5, 4, 5);
       this.btAllValues.Name = "btAllValues";
-      this.btAllValues.Shape = (ShapeDescriptor) new EllipticalShapeDescriptor();
+      this.btAllValues.Shape = new EllipticalShapeDescriptor();
       this.btAllValues.Size = new Size(81, 80);
       this.btAllValues.Symbol = "59529";
       this.btAllValues.SymbolSet = eSymbolSet.Material;
@@ -893,7 +891,7 @@ namespace lanlafen
       this.btCurrentYear.Location = new Point(19, 157);
       this.btCurrentYear.Margin = new Padding(4, 5, 4, 5);
       this.btCurrentYear.Name = "btCurrentYear";
-      this.btCurrentYear.Shape = (ShapeDescriptor) new EllipticalShapeDescriptor();
+      this.btCurrentYear.Shape = new EllipticalShapeDescriptor();
       this.btCurrentYear.Size = new Size(81, 80);
       this.btCurrentYear.Symbol = "59529";
       this.btCurrentYear.SymbolSet = eSymbolSet.Material;
@@ -911,11 +909,11 @@ namespace lanlafen
       this.AutoScaleDimensions = new SizeF(9f, 20f);
       this.AutoScaleMode = AutoScaleMode.Font;
       this.ClientSize = new Size(775, 572);
-      this.Controls.Add((Control) this.labelX1);
-      this.Controls.Add((Control) this.groupPanel3);
-      this.Controls.Add((Control) this.groupPanel1);
-      this.Controls.Add((Control) this.GroupPanel5);
-      this.Controls.Add((Control) this.Button_OKExit);
+      this.Controls.Add(this.labelX1);
+      this.Controls.Add(this.groupPanel3);
+      this.Controls.Add(this.groupPanel1);
+      this.Controls.Add(this.GroupPanel5);
+      this.Controls.Add(this.Button_OKExit);
       this.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Point, (byte) 0);
       this.Margin = new Padding(4, 5, 4, 5);
       this.MaximizeBox = false;
