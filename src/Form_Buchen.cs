@@ -133,10 +133,10 @@ namespace lanlafen
 			this.labelX_Einheit.Text = class_Lib.ParseValueDRV(this._DRV1Zeile, "ScaleUnit");
 			try
 			{
-				string text = System.IO.Path.GetDirectoryName(Form1._GBDatenFile) + "\\Bilder\\" + class_Lib.ParseValueDRV(this._DRV1Zeile, "Picture1");
-				if (System.IO.File.Exists(text))
+				string picturePath = System.IO.Path.GetDirectoryName(Form1._GBDatenFile) + "\\Bilder\\" + class_Lib.ParseValueDRV(this._DRV1Zeile, "Picture1");
+				if (System.IO.File.Exists(picturePath))
 				{
-					this.PictureBox1.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(text)));
+					this.PictureBox1.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(picturePath)));
 					this.PictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 					this.PictureBox1.Enabled = true;
 				}
@@ -244,16 +244,16 @@ namespace lanlafen
 			bool result;
 			if (!string.IsNullOrEmpty(strMBM))
 			{
-				decimal num;
+				decimal minStock;
 				// An unparsable minimum or quantity becomes 0 through TryParse. Example: stock 10,
 				// quantity 4, minimum 8 gives 10 - 4 = 6 < 8, so the warning appears.
-				decimal.TryParse(strMBM, out num);
+				decimal.TryParse(strMBM, out minStock);
 				// This cast requires the StockQty column to hold a decimal value. Any other type
 				// throws here.
-				decimal d = (decimal)this._DRV1Zeile["StockQty"];
-				decimal num2;
-				decimal.TryParse(this.TextBoxX_Menge.Text, out num2);
-				if (d - num2 < num)
+				decimal stock = (decimal)this._DRV1Zeile["StockQty"];
+				decimal quantity;
+				decimal.TryParse(this.TextBoxX_Menge.Text, out quantity);
+				if (stock - quantity < minStock)
 				{
 					// The red colour marks the field only while the question is open, then the
 					// previous colour is restored.
@@ -322,7 +322,7 @@ namespace lanlafen
 			{
 				str_Artnr = System.Convert.ToString(adv["ArtNr"]);
 				strPartList = System.Convert.ToString(adv["Partlist"]);
-				long num = (long)adv["Idx"];
+				long artIdx = (long)adv["Idx"];
 			}
 			catch (System.Exception ex)
 			{
@@ -350,39 +350,39 @@ namespace lanlafen
 			{
 				System.Windows.Forms.MessageBox.Show("#25554 ERROR. Kann Stückliste nicht lesen! \n", "#: " + str_Artnr, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 			}
-			BindingSource bindingSource = new System.Windows.Forms.BindingSource();
-			bindingSource.DataSource = Form1.DT_PartList;
-			BindingSource bindingSource2 = new System.Windows.Forms.BindingSource();
-			bindingSource2.DataSource = new System.Data.DataView(Form1.DT_Artikel);
-			bool flag = false;
+			BindingSource bsPartList = new System.Windows.Forms.BindingSource();
+			bsPartList.DataSource = Form1.DT_PartList;
+			BindingSource bsArtikel = new System.Windows.Forms.BindingSource();
+			bsArtikel.DataSource = new System.Data.DataView(Form1.DT_Artikel);
+			bool dontAskAgain = false;
 			Form_MsgBoxwCheckBox form_MsgBoxwCheckBox = new Form_MsgBoxwCheckBox();
 			Class_SQL100 class_SQL = new Class_SQL100();
 			Class_Buchen class_Buchen = new Class_Buchen();
-			int num2 = 0;
-			while (num2 < bindingSource.Count)
+			int rowIndex = 0;
+			while (rowIndex < bsPartList.Count)
 			{
 				// The adv parameter is reused here for the current part-list row. The main
 				// article's values were already copied into locals above.
-				adv = (System.Data.DataRowView)bindingSource[num2];
-				decimal num3 = default(decimal);
-				decimal num4 = default(decimal);
+				adv = (System.Data.DataRowView)bsPartList[rowIndex];
+				decimal partMenge = default(decimal);
+				decimal buchMenge = default(decimal);
 				try
 				{
-					num4 = decimal.Parse(HauptMenge);
-					num3 = decimal.Parse((string)adv["Partlist_Menge"]);
+					buchMenge = decimal.Parse(HauptMenge);
+					partMenge = decimal.Parse((string)adv["Partlist_Menge"]);
 				}
 				catch (System.Exception)
 				{
 					// If either number cannot be parsed, both become 0, and that line is booked
 					// with quantity 0.
-					num4 = default(decimal);
-					num3 = default(decimal);
+					buchMenge = default(decimal);
+					partMenge = default(decimal);
 				}
-				num4 *= num3;
-				string b;
+				buchMenge *= partMenge;
+				string partArtNr;
 				try
 				{
-					b = (string)adv["Partlist_Artnr"];
+					partArtNr = (string)adv["Partlist_Artnr"];
 				}
 				catch (System.Exception ex2)
 				{
@@ -393,53 +393,53 @@ namespace lanlafen
 				// looked up. Single quotes are doubled to stay inside the SQL string literal.
 				if (Form1.OpenMode == (int)OpenModeValue.SQL)
 				{
-					class_SQL.SQLReadItembyX("Select * from " + Form1.SQLTable_Data + " WHERE ArtNr = '" + b.Replace("'", "''") + "'", Form1.DT_Artikel);
+					class_SQL.SQLReadItembyX("Select * from " + Form1.SQLTable_Data + " WHERE ArtNr = '" + partArtNr.Replace("'", "''") + "'", Form1.DT_Artikel);
 				}
-				int index1y = bindingSource2.Find("ArtNr", b);
+				int index1y = bsArtikel.Find("ArtNr", partArtNr);
 				if (index1y >= 0)
 				{
-					System.Data.DataRowView DRV1 = (System.Data.DataRowView)bindingSource2[index1y];
-					string text2 = "";
+					System.Data.DataRowView DRV1 = (System.Data.DataRowView)bsArtikel[index1y];
+					string direction = "";
 					// Once the user ticks the checkbox, the confirmation box is not shown again
 					// for the remaining lines.
-					if (!flag)
+					if (!dontAskAgain)
 					{
-						form_MsgBoxwCheckBox.showx("Buche Stückliste, Artikel: " + b, "Stückliste buchen", true);
-						flag = form_MsgBoxwCheckBox.CheckBoxX1.Checked;
+						form_MsgBoxwCheckBox.showx("Buche Stückliste, Artikel: " + partArtNr, "Stückliste buchen", true);
+						dontAskAgain = form_MsgBoxwCheckBox.CheckBoxX1.Checked;
 					}
 					// For a withdrawal of the main article, "Partlist_Abgang" chooses the
 					// direction for the part: "+" books a receipt and "-" a withdrawal. Any other
 					// value books nothing.
 					if (Typ == "Abgang")
 					{
-						text2 = System.Convert.ToString(adv["Partlist_Abgang"]);
-						if (text2 == "+")
+						direction = System.Convert.ToString(adv["Partlist_Abgang"]);
+						if (direction == "+")
 						{
-							class_Buchen.ZugangBuchen(DRV1, num4.ToString(), myUser, DateTime1, myVorgang, myIdKst);
+							class_Buchen.ZugangBuchen(DRV1, buchMenge.ToString(), myUser, DateTime1, myVorgang, myIdKst);
 						}
-						else if (text2 == "-")
+						else if (direction == "-")
 						{
-							class_Buchen.AbgangBuchen(DRV1, num4.ToString(), myUser, DateTime1, myVorgang, myIdKst);
+							class_Buchen.AbgangBuchen(DRV1, buchMenge.ToString(), myUser, DateTime1, myVorgang, myIdKst);
 						}
 					}
 					else if (Typ == "Zugang")
 					{
-						text2 = System.Convert.ToString(adv["Partlist_Zugang"]);
-						if (text2 == "-")
+						direction = System.Convert.ToString(adv["Partlist_Zugang"]);
+						if (direction == "-")
 						{
-							class_Buchen.AbgangBuchen(DRV1, num4.ToString(), myUser, DateTime1, myVorgang, myIdKst);
+							class_Buchen.AbgangBuchen(DRV1, buchMenge.ToString(), myUser, DateTime1, myVorgang, myIdKst);
 						}
-						else if (text2 == "+")
+						else if (direction == "+")
 						{
-							class_Buchen.ZugangBuchen(DRV1, num4.ToString(), myUser, DateTime1, myVorgang, myIdKst);
+							class_Buchen.ZugangBuchen(DRV1, buchMenge.ToString(), myUser, DateTime1, myVorgang, myIdKst);
 						}
 					}
 				}
 				else
 				{
-					System.Windows.Forms.MessageBox.Show("Hinweis: Unbekannter Artikel in Stückliste: " + b, "#: " + str_Artnr, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+					System.Windows.Forms.MessageBox.Show("Hinweis: Unbekannter Artikel in Stückliste: " + partArtNr, "#: " + str_Artnr, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 				}
-				num2++;
+				rowIndex++;
 			}
 			// After per-article SQL reloads, all data is read again.
 			if (Form1.OpenMode == (int)OpenModeValue.SQL)
@@ -528,11 +528,11 @@ namespace lanlafen
 				// shown in TextBoxBestand. Unparsable text counts as 0.
 				if (this._BuchungsTyp == 1 && 	Form1._GBFormDispatachRejectNegativeAsset)
 				{
-					decimal d;
-					decimal.TryParse(this.TextBoxX_Menge.Text, out d);
-					decimal d2;
-					decimal.TryParse(this.TextBoxBestand.Text, out d2);
-					if (d > d2)
+					decimal quantity;
+					decimal.TryParse(this.TextBoxX_Menge.Text, out quantity);
+					decimal stock;
+					decimal.TryParse(this.TextBoxBestand.Text, out stock);
+					if (quantity > stock)
 					{
 						this.TextBoxX_Menge.BackColor = System.Drawing.Color.Red;
 						CustomMessageBox.Show("Eingabe zu gross. Bestand nicht vorhanden!", "ERROR!", MessageBoxButtons.OK, CustomMessageBoxIcon.Error);
