@@ -411,8 +411,6 @@ namespace lanlafen
         {
             decimal dmPriceField1;
             dmPriceField1 = 0m;
-            decimal dmPriceField2;
-            dmPriceField2 = 0m;
             decimal Q;
             Q = 0m;
             try
@@ -431,12 +429,12 @@ namespace lanlafen
             {
                 // PR1
                 adv["SumPR1"] = System.DBNull.Value;
-                String str1 = Convert.ToString(adv["PR1"]);
-                if (!String.IsNullOrEmpty(str1))
+                String strPR1 = Convert.ToString(adv["PR1"]);
+                if (!String.IsNullOrEmpty(strPR1))
                 {
                     // A price that fails to parse leaves the value 0, so the sum becomes 0 rather
                     // than empty. Parsing uses the current culture's decimal separator.
-                    decimal.TryParse(str1, out dmPriceField1);
+                    decimal.TryParse(strPR1, out dmPriceField1);
                     decimal S1;
                     S1 = dmPriceField1 * Q;
                     adv["SumPR1"] = S1;
@@ -451,10 +449,10 @@ namespace lanlafen
             try
             {
                 adv["SumPR2"] = System.DBNull.Value;
-                String str2 = Convert.ToString(adv["PR2"]);
-                if (!String.IsNullOrEmpty(str2))
+                String strPR2 = Convert.ToString(adv["PR2"]);
+                if (!String.IsNullOrEmpty(strPR2))
                 {
-                    decimal.TryParse(str2, out dmPriceField);
+                    decimal.TryParse(strPR2, out dmPriceField);
                     S2 = dmPriceField * Q;
                     adv["SumPR2"] = S2;
                 }
@@ -470,8 +468,6 @@ namespace lanlafen
         {
             decimal dmPriceField1;
             dmPriceField1 = 0m;
-            decimal dmPriceField2;
-            dmPriceField2 = 0m;
             decimal Q;
             Q = 0m;
             try
@@ -488,10 +484,10 @@ namespace lanlafen
             {
                 // PR1
                 adv["SumPR1"] = System.DBNull.Value;
-                String str1 = Convert.ToString(adv["PR1"]);
-                if (!String.IsNullOrEmpty(str1))
+                String strPR1 = Convert.ToString(adv["PR1"]);
+                if (!String.IsNullOrEmpty(strPR1))
                 {
-                    decimal.TryParse(str1, out dmPriceField1);
+                    decimal.TryParse(strPR1, out dmPriceField1);
 
                     if (dmPriceField1 > 0.00m && Q > 0.00m)
                     {
@@ -510,10 +506,10 @@ namespace lanlafen
             try
             {
                 adv["SumPR2"] = System.DBNull.Value;
-                String str2 = Convert.ToString(adv["PR2"]);
-                if (!String.IsNullOrEmpty(str2))
+                String strPR2 = Convert.ToString(adv["PR2"]);
+                if (!String.IsNullOrEmpty(strPR2))
                 {
-                    decimal.TryParse(str2, out dmPriceField);
+                    decimal.TryParse(strPR2, out dmPriceField);
                     if (dmPriceField > 0.00m && Q > 0.00M)
                     {
                         S2 = dmPriceField * Q;
