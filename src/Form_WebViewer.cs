@@ -88,15 +88,15 @@ namespace lanlafen
 			if (MessageBox.Show("Vorgang nun starten?", "Start WebViewer Transfer", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
 			{
 				Class_FTP classFTP = new Class_FTP();
-				var strs = myFTP;
-				int num = strs.IndexOf('/');
-				if (num > 0)
+				var ftpHost = myFTP;
+				int slashPos = ftpHost.IndexOf('/');
+				if (slashPos > 0)
 				{
-					strs = strs.Substring(0, num);
+					ftpHost = ftpHost.Substring(0, slashPos);
 				}
 				try
 				{
-					if (!classFTP.PingTest(strs))
+					if (!classFTP.PingTest(ftpHost))
 					{
 						MessageBox.Show("[PING] Ziel / Server nicht erreichbar!", "WebViewer PING ERROR 001", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						return;
@@ -119,15 +119,15 @@ namespace lanlafen
 				dT_Artikel.Dispose();
 				dataTables.Dispose();
 				ds.Dispose();
-				string str = temp;
-				int num1 = temp.LastIndexOfAny(new[] { '\\', '/' });
-				if (num1 > 0)
+				string fileName = temp;
+				int separatorPos = temp.LastIndexOfAny(new[] { '\\', '/' });
+				if (separatorPos > 0)
 				{
-					str = temp.Substring(num1 + 1);
+					fileName = temp.Substring(separatorPos + 1);
 				}
 				try
 				{
-					classFTP.UploadFileToFTP(temp, string.Concat("ftp://", myFTP, "/", str), myUser, myPW);
+					classFTP.UploadFileToFTP(temp, string.Concat("ftp://", myFTP, "/", fileName), myUser, myPW);
 				}
 				catch (Exception e1)
 				{
@@ -170,25 +170,25 @@ namespace lanlafen
 			{
 				Cursor.Current = Cursors.WaitCursor;
 				DataRowView current = (DataRowView) this.BS_WebViewer.Current;
-				string str = Convert.ToString(current["FTP_Server"]);
-				string str1 = Convert.ToString(current["FTP_User"]);
+				string ftpServer = Convert.ToString(current["FTP_Server"]);
+				string ftpUser = Convert.ToString(current["FTP_User"]);
 				string str2 = Convert.ToString(current["FTP_Pw"]);
-				bool flag = false;
-				if (string.IsNullOrEmpty(str))
+				bool dataMissing = false;
+				if (string.IsNullOrEmpty(ftpServer))
 				{
-					flag = true;
+					dataMissing = true;
 				}
-				if (string.IsNullOrEmpty(str1))
+				if (string.IsNullOrEmpty(ftpUser))
 				{
-					flag = true;
+					dataMissing = true;
 				}
-				if (flag)
+				if (dataMissing)
 				{
 					MessageBox.Show("FTP Data Error. #160914.1913 ERROR", "FTP Transfer Data", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 				else
 				{
-					this.Aktion_FTPTransfer(str, str1, str2);
+					this.Aktion_FTPTransfer(ftpServer, ftpUser, str2);
 				}
 				Cursor.Current = Cursors.Default;
 				MessageBox.Show("Fertig!", "FTP Transfer", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
