@@ -432,14 +432,14 @@ namespace lanlafen
 		private void buttonX_Ok_Click(object sender, EventArgs e)
 		{
 			DataRowView dataRowView = (DataRowView)bindingSource1.AddNew();
-			dataRowView["Qty"] = decimal.TryParse(tbx_Menge.Text, out decimal qty) ? qty : decimal.Zero;
+			// A quantity that does not parse counts as 0, so the row quantity and total are 0 while
+			// the raw text is still booked.
+			decimal.TryParse(tbx_Menge.Text, out decimal quantity);
+			dataRowView["Qty"] = quantity;
 			dataRowView["ArtNr"] = tbx_ArtNr.Text;
 			dataRowView["ArtText"] = tbx_ArtText.Text;
 			decimal price = (decimal)doubleInput_preis.Value;
 			dataRowView["PR1"] = price;
-			// A quantity that does not parse counts as 0, so the row quantity and total are 0 while
-			// the raw text is still booked.
-			decimal.TryParse(tbx_Menge.Text, out decimal quantity);
 			decimal lineTotal = price * quantity;
 			dataRowView["SUM1"] = lineTotal;
 			dataRowView["Tax1"] = cb_tax.Text;
@@ -461,8 +461,7 @@ namespace lanlafen
 			// The breakdown line appears only when more than one unit is sold.
 			if (quantity > System.Decimal.One)
 			{
-				TextBoxX textBoxX = tbx_BonKopie;
-				textBoxX.Text = textBoxX.Text + "     " + tbx_Menge.Text + " x " + price.ToString("C2");
+				tbx_BonKopie.Text += "     " + tbx_Menge.Text + " x " + price.ToString("C2");
 				tbx_BonKopie.Text += "\r\n";
 			}
 			// Stock is booked as each line is entered, not when payment finishes, so a receipt
