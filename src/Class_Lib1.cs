@@ -358,51 +358,11 @@ namespace lanlafen
         }
 
         /// <summary>
-        /// Same output as the DataGridView overload, for the DotNetBar grid type.
+        /// The DataGridView overload, for the DotNetBar grid type.
         /// </summary>
         public void RFC4180Writer(DataGridViewX myDGV, string myFile, bool WriteHeader, char myDelim)
         {
-            string strLine = string.Empty;
-            // Write Column-Header
-            if (WriteHeader == true)
-            {
-                foreach (DataGridViewColumn Col2 in myDGV.Columns)
-                {
-                    strLine = strLine + Col2.HeaderText + myDelim.ToString();
-                }
-            }
-            strLine = strLine + "\n";
-            // Now write all other sells
-            string strHelper = "";
-            foreach (DataGridViewRow Row2 in myDGV.Rows)
-            {
-                foreach (DataGridViewCell cell2 in Row2.Cells)
-                {
-                    try
-                    {
-                        strHelper = cell2.Value.ToString();
-                        if (strHelper.IndexOf("\n") >= 0)
-                        {
-                            strHelper = strHelper.Replace("\n", " ");
-                        }
-                        if (strHelper.IndexOf("\r") >= 0)
-                        {
-                            strHelper = strHelper.Replace("\r", " ");
-                        }
-                        if (strHelper.IndexOf(myDelim) >= 0 || strHelper.IndexOf('"') >= 0)
-                        {
-                            strHelper = "\"" + strHelper.Replace("\"", "\"\"") + "\"";
-                        }
-                        strLine = strLine + strHelper + myDelim.ToString();
-                    }
-                    catch (Exception)
-                    { 
-                        strLine = strLine + myDelim.ToString();
-                    }
-                }
-                strLine = strLine + "\n";
-            }
-            File.WriteAllText(myFile, strLine);
+            RFC4180Writer((DataGridView)myDGV, myFile, WriteHeader, myDelim);
         }
         /// <summary>
         /// set sum fields
