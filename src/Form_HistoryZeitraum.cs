@@ -14,8 +14,8 @@ namespace lanlafen
   public class Form_HistoryZeitraum : Form
   {
     /// <summary>
-    /// Stays "" unless a choice sets it, so "Alle!" and OK with nothing picked return an empty
-    /// filter.
+    /// Stays "" unless a choice sets it, so OK with nothing picked returns an empty filter; "Alle!"
+    /// sets it back to "".
     /// </summary>
     public string xFilterDate = "";
     public string xFilterDateEN = "";
@@ -316,11 +316,12 @@ namespace lanlafen
     }
 
     /// <summary>
-    /// Closes with the filters as they stand; unless a selection was made before, both are "" and
-    /// no date restriction applies.
+    /// Closes with both filters "", so no date restriction applies, whatever was picked before.
     /// </summary>
     private void btAllValues_Click(object sender, EventArgs e)
     {
+      this.xFilterDate = "";
+      this.xFilterDateEN = "";
       this.DialogResult = DialogResult.OK;
       this.Close();
     }

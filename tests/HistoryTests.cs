@@ -52,13 +52,21 @@ namespace lanlafen.Tests
                     booking.ZugangBuchen(Article("A-1"), "2", "tester", DateTime.Now.AddDays(-40), "Vormonat");
                     booking.AbgangBuchen(Article("A-1"), "3", "tester", DateTime.Now, "heute");
                     DataGridView grid = app.Get<DataGridView>("DGV_Log");
-                    string[] all = null, today = null;
+                    string[] all = null, today = null, allAgain = null;
                     app.OnDialog<Form_History>(f => f.BeginInvoke((Action)(() =>
                     {
                         all = Cells(grid, "TF1");
                         app.OnDialog<Form_HistoryZeitraum>(z => TestApp.Click(TestApp.Get<ButtonX>(z, "BTX_Today")));
                         TestApp.Click(TestApp.Get<ButtonX>(f, "Button_Zeitraum"));
                         today = Cells(grid, "TF1");
+                        // A month picked first, then "Alle!": no date restriction.
+                        app.OnDialog<Form_HistoryZeitraum>(z =>
+                        {
+                            TestApp.Get<CheckBox>(z, "CheckBoxX" + DateTime.Now.Month).Checked = true;
+                            TestApp.Click(TestApp.Get<ButtonX>(z, "btAllValues"));
+                        });
+                        TestApp.Click(TestApp.Get<ButtonX>(f, "Button_Zeitraum"));
+                        allAgain = Cells(grid, "TF1");
                         f.Close();
                     })));
 
@@ -66,6 +74,7 @@ namespace lanlafen.Tests
 
                     Assert.Equal(new[] { "heute", "Vormonat", Class1.t_Version }, all);
                     Assert.Equal(new[] { "heute", Class1.t_Version }, today);
+                    Assert.Equal(all, allAgain);
                 }
             });
         }
