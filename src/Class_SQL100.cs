@@ -17,8 +17,8 @@ namespace lanlafen
 
         /// <summary>
         /// Moves every article row and then every log row from the loaded XML tables into the SQL
-        /// tables. Returns 0 when the user cancels or no XML file is open, 2 on an INI or
-        /// non-empty-table error, and 1 when both steps have run.
+        /// tables. Returns 0 when the user cancels or no XML file is open, 2 on an INI, unreadable
+        /// table or non-empty-table error, and 1 when both steps have run.
         /// </summary>
         public int Transfer_XML2SQL(string myHeader)
         {
@@ -60,18 +60,23 @@ namespace lanlafen
                 return 2; // SQL INI ERROR
             }
 
-            // The mode must switch to SQL before the count and the inserts. Write2SQL_Data and
-            // Write2SQL_Log return without writing unless in SQL mode. The switch stays in place
-            // after this method returns, whatever the outcome.
-            Form1.OpenMode = (int)OpenModeValue.SQL;
             // The target data table has to be empty, so a second run cannot add the same Idx
-            // values twice. Only the data table is checked, not the log table.
-            if (DatabaseSQLCount(Form1.SQLTable_Data) > 0)
+            // values twice. Only the data table is checked, not the log table. A table that cannot
+            // be read (-1, its message shown) stops the transfer as well. A stopped transfer
+            // leaves the XML database open as it was.
+            var dataCount = DatabaseSQLCount(Form1.SQLTable_Data);
+            if (dataCount < 0) return 2;
+            if (dataCount > 0)
             {
                 CustomMessageBox.Show(@"#1610100947 ERROR. SQL Tabelle enthält bereits Daten! Vorgang wird abbgebrochen." + "\n\n" + Form1.SQLTable_Data, myHeader,
                     MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return 2; // SQL Table contains Data already
             }
+
+            // The mode must switch to SQL before the inserts. Write2SQL_Data and Write2SQL_Log
+            // return without writing unless in SQL mode. The switch stays in place after this
+            // method returns.
+            Form1.OpenMode = (int)OpenModeValue.SQL;
 
             // 1. Artikeldaten
             foreach (DataRowView adv in bindingSource1x)
@@ -367,12 +372,13 @@ namespace lanlafen
             try
             {
                 mySqlIns.ExecuteNonQuery();
-                mySqlConn.Close();
             }
             catch (Exception e3)
             {
                 MessageBox.Show(e3.Message, @"SQL Transfer", MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
+
+            mySqlConn.Close();
         }
 
         /// <summary>
@@ -874,8 +880,9 @@ namespace lanlafen
                     while (DataReader.Read())
                     {
                         // GetDecimal needs the column to be a decimal type. A different numeric
-                        // type or NULL throws here, and this call is not inside a try block.
-                        SQL_Bestand = DataReader.GetDecimal(0);
+                        // type throws here, and this call is not inside a try block; a NULL stock
+                        // counts as 0, as in the XML mode.
+                        SQL_Bestand = DataReader.IsDBNull(0) ? 0m : DataReader.GetDecimal(0);
 
                         try
                         {

@@ -45,6 +45,55 @@ namespace lanlafen.Tests
         }
 
         [Fact]
+        public void TransferStopsWhenTheDataTableCannotBeRead()
+        {
+            Ui.Run(() =>
+            {
+                using (TestApp app = SqlApp(""))
+                {
+                    app.Article("A-1", 5m);
+                    app.Start();
+                    try
+                    {
+                        Form1.SQLTable_Data = "Fehlt";
+                        app.Click("bti_startsqltransfer");
+                    }
+                    finally
+                    {
+                        Form1.SQLTable_Data = "ArtikelDaten";
+                    }
+
+                    Assert.Contains(app.Messages, m => m.Contains("Fehlt"));
+                    Assert.DoesNotContain(Class1.t_SQL_Transfer_OK, app.Messages);
+                    Assert.Equal(0L, Sql("SELECT COUNT(*) FROM ArtikelLog"));
+                    // The XML database stays open: it is still saved to its file.
+                    Assert.Equal((int)OpenModeValue.XML, Form1.OpenMode);
+                }
+            });
+        }
+
+        [Fact]
+        public void TransferReleasesTheConnectionOfEachRowThatFails()
+        {
+            Ui.Run(() =>
+            {
+                using (TestApp app = SqlApp(""))
+                {
+                    foreach (string artNr in new[] { "A-1", "A-2", "A-3" })
+                    {
+                        app.Article(artNr, 5m)["ArtText"] = new string('x', 300);
+                    }
+                    app.Start();
+                    long before = Connections();
+                    app.Click("bti_startsqltransfer");
+
+                    Assert.Equal(3, app.Messages.Count(m => m.Contains("too long")));
+                    Assert.InRange(Connections(), 0, before + 1);
+                }
+            });
+        }
+
+        [Fact]
         public void BookingInSqlModeTakesTheServersStockAndWritesDataAndLogTables()
         {
             Ui.Run(() =>
@@ -52,6 +101,7 @@ namespace lanlafen.Tests
                 using (TestApp app = SqlApp("AutoStartSQLMode: True\n"))
                 {
                     Sql("INSERT INTO ArtikelDaten (Idx, ArtNr, ArtText, StockQty, MinStockQty, StorageLocation, PR1, TagId1) VALUES (7, 'B-7', 'Bolzen', 12, 0, 'R1', 2, 'T-7')");
+                    Sql("INSERT INTO ArtikelDaten (Idx, ArtNr, ArtText) VALUES (8, 'B-8', 'ohne Bestand')");
                     app.Start();
                     Sql("UPDATE ArtikelDaten SET StockQty = 20 WHERE Idx = 7");
 
@@ -69,6 +119,16 @@ namespace lanlafen.Tests
                     Assert.Equal(Form1.GB_User, Sql("SELECT Dsp_US FROM ArtikelDaten WHERE Idx = 7"));
                     Assert.Equal("-5", Sql("SELECT QT1 FROM ArtikelLog WHERE CD = 101 AND IDX = 7"));
                     Assert.Equal("T-7", Sql("SELECT xTagId1 FROM ArtikelLog WHERE CD = 101"));
+
+                    // An article with no stock on the server books from 0.
+                    app.Mark("B-8");
+                    app.OnDialog<Form_Buchen>(f =>
+                    {
+                        TestApp.Get<TextBox>(f, "TextBoxX_Menge").Text = "3";
+                        TestApp.Click(TestApp.Get<object>(f, "Button_OKExit"));
+                    });
+                    app.Click("ButtonZugang");
+                    Assert.Equal(3m, Sql("SELECT StockQty FROM ArtikelDaten WHERE Idx = 8"));
                 }
             });
         }
@@ -176,6 +236,12 @@ namespace lanlafen.Tests
             Sql("DELETE FROM ArtikelDaten");
             Sql("DELETE FROM ArtikelLog");
             return app;
+        }
+
+        /// <summary>The test database's open connections on the server.</summary>
+        private static long Connections()
+        {
+            return Convert.ToInt64(Sql("SELECT COUNT(*) FROM information_schema.PROCESSLIST WHERE USER = 'lanlafen'"));
         }
 
         private static object Sql(string statement)

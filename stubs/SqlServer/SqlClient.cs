@@ -66,6 +66,8 @@ namespace System.Data.SqlClient
 
         public bool Read() => reader.Read();
 
+        public bool IsDBNull(int i) => reader.IsDBNull(i);
+
         public decimal GetDecimal(int i) => reader.GetDecimal(i);
 
         public string GetString(int i) => reader.GetString(i);
