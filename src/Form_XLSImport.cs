@@ -1018,8 +1018,8 @@ namespace lanlafen
             }
             String tmpSpalteName = Convert.ToString(DRX[1]);
             // These two fields are refused here. StockQty and StorageLocation cannot be changed
-            // through this update path.
-            if(tmpSpalteName== "StorageLocation" || tmpSpalteName =="StockQty") //Locked Keywords
+            // through this update path, in any letter case, as the column is found in any case.
+            if(tmpSpalteName.Equals("StorageLocation", StringComparison.OrdinalIgnoreCase) || tmpSpalteName.Equals("StockQty", StringComparison.OrdinalIgnoreCase)) //Locked Keywords
             {
                 CustomMessageBox.Show("#200522.1510 ERROR \n\nLocked Keywords not available for Update!", "Update", MessageBoxButtons.OK, 3);
                 return;

@@ -147,6 +147,8 @@ namespace lanlafen.Tests
                     File.WriteAllText(import, "ArtNr;ArtText;StockQty;StorageLocation\nB-1;Neu 1;3;R9\nB-2;Neu 2;4;R9\n");
                     string update = Path.Combine(app.Folder, "update.csv");
                     File.WriteAllText(update, "ArtNr;Supplier\nA-1;Lieferant 7\n");
+                    string stockUpdate = Path.Combine(app.Folder, "stock.csv");
+                    File.WriteAllText(stockUpdate, "ArtNr;stockqty\nA-1;999\n");
                     app.OnDialog<Form_Toast>(f => f.Close());
                     app.OnDialog<Form_XLSImport>(f => Later(f, () =>
                     {
@@ -155,6 +157,8 @@ namespace lanlafen.Tests
                         Import(f, import, "ButtonX_Import");
                         TestApp.Click(TestApp.Get<object>(f, "btn_Reset"));
                         Import(f, update, "btnChange");
+                        TestApp.Click(TestApp.Get<object>(f, "btn_Reset"));
+                        Import(f, stockUpdate, "btnChange");
                         f.Close();
                     }));
                     app.Click("BT_XLSImport");
@@ -163,6 +167,8 @@ namespace lanlafen.Tests
                     Assert.Equal(4m, app.Row("B-2")["StockQty"]);
                     Assert.Equal("R9", app.Row("B-2")["StorageLocation"]);
                     Assert.Equal("Lieferant 7", app.Row("A-1")["Supplier"]);
+                    // The stock is locked for the update, whatever the letter case of its header.
+                    Assert.Equal(5m, app.Row("A-1")["StockQty"]);
                     Assert.Equal(3, Form1.DT_Artikel.Rows.Count);
                     Assert.Contains("Art Import OK! 2 Items", app.Messages);
                     Assert.Contains(app.Messages, m => m.Contains("fehlt.csv"));
