@@ -18,8 +18,8 @@ namespace lanlafen
     {
         public void ShowBallonTextX(string myText, string myTitle,int iDuration)
         {
-            // A new NotifyIcon is created on every call and is never hidden or disposed here, so
-            // each balloon leaves its own tray icon behind.
+            // A new NotifyIcon is created on every call; it is disposed, and so leaves the tray,
+            // when its balloon is closed or clicked.
             var notifyIcon = new NotifyIcon
             {
                 Icon = SystemIcons.Exclamation,
@@ -28,6 +28,8 @@ namespace lanlafen
                 BalloonTipIcon = ToolTipIcon.Info,
                 Visible = true
             };
+            notifyIcon.BalloonTipClosed += (sender, e) => notifyIcon.Dispose();
+            notifyIcon.BalloonTipClicked += (sender, e) => notifyIcon.Dispose();
 
             // The duration is passed to the shell as a hint in milliseconds; the OS may show the
             // balloon for a different time.
@@ -223,7 +225,7 @@ namespace lanlafen
             // Copies columns with their layout, then either all rows (1) or only the selected rows
             // (2); any other value gives an empty grid with columns only.
             DataGridViewRow SourceRow = null;
-            short I;
+            int I;
             theDGVdest.Rows.Clear();
             theDGVdest.Columns.Clear();
             // clone columns
@@ -304,7 +306,7 @@ namespace lanlafen
         /// </summary>
         public void RFC4180Writer(DataGridView myDGV, string myFile, bool WriteHeader, char myDelim)
         {
-            string strLine = string.Empty;
+            StringBuilder strLine = new StringBuilder();
             // Write Column-Header
             if (WriteHeader == true)
             {
@@ -312,12 +314,12 @@ namespace lanlafen
                 {
                     // Every header and every field is followed by the delimiter, so each line ends
                     // with a trailing delimiter.
-                    strLine = strLine + Col2.HeaderText + myDelim.ToString();
+                    strLine.Append(Col2.HeaderText).Append(myDelim);
                 }
             }
             // A line break is written even without a header, so the file then starts with an empty
             // line.
-            strLine = strLine + "\n";
+            strLine.Append("\n");
             // Now write all other sells
             string strHelper = "";
             foreach (DataGridViewRow Row2 in myDGV.Rows)
@@ -343,18 +345,18 @@ namespace lanlafen
                         {
                             strHelper = "\"" + strHelper.Replace("\"", "\"\"") + "\"";
                         }
-                        strLine = strLine + strHelper + myDelim.ToString();
+                        strLine.Append(strHelper).Append(myDelim);
                     }
                     catch (Exception) 
                     {
-                        strLine = strLine + myDelim.ToString();
+                        strLine.Append(myDelim);
                     }
                 }
-                strLine = strLine + "\n";
+                strLine.Append("\n");
             }
             // Lines end in a bare LF, and the whole text is built in memory before writing;
             // File.WriteAllText uses UTF-8 without a byte order mark.
-            File.WriteAllText(myFile, strLine);
+            File.WriteAllText(myFile, strLine.ToString());
         }
 
         /// <summary>
